@@ -1,0 +1,20 @@
+using ZalviLor.Terminal.UI.Styling;
+
+namespace ZalviLor.Terminal.UI.Controls;
+
+public sealed class WrapVStack : WrapStackBase
+{
+    public WrapVStack()
+    {
+        // Both constructors default vertical alignment to Start; keep them in step.
+        VerticalAlignment = Align.Start;
+    }
+
+    public WrapVStack(params Visual[] children)
+    {
+        VerticalAlignment = Align.Start;
+        AddRange(children);
+    }
+
+    protected override bool IsHorizontal => false;
+}
