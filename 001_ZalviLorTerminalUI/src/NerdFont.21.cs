@@ -7,7 +7,7 @@ namespace ZalviLor.Terminal.UI;
 /// not by code point, so neighbours in the file are often far apart in value. Check a new entry's
 /// value against the whole list for clashes.
 /// </summary>
-public static class NerdFont
+public static partial class NerdFont
 {
     /// <summary>
     /// Every value here lies from 0xE313 to 0xE3E3, inside the 0xE300–0xE3E3 arm of

@@ -1,6 +1,7 @@
 using System.Runtime.CompilerServices;
 using System.Text;
 using System.Text.Json;
+using CyvaZa.Core.Config;
 using CyvaZa.Core.Permissions;
 using CyvaZa.Core.Tools;
 using Microsoft.Extensions.AI;
@@ -227,7 +228,7 @@ public sealed class AgentLoop
             }
             catch (Exception ex)
             {
-                var param_error = new ToolResult($"Failed to convert tool parameters: {ex.Message}", is_error: true);
+                var param_error = new ToolResult($"Failed to convert tool parameters: {ex.Message}", IsError: true);
                 RaiseEvent(() => OnToolCallComplete?.Invoke(call.ToolName, param_error));
                 UpdateCircuitBreaker(param_error);
                 continue;

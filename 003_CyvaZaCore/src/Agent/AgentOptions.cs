@@ -20,7 +20,7 @@ public sealed record AgentOptions
     /// </summary>
     public double CompactionThreshold { get; init; } = 0.9;
     public int ContextWindowTokens { get; init; } = 200_000;
-    public ToolInvocationMode ToolInvocationMode { get; init; } = ToolInvocationMode.IltarFunctionTags;
+    public ToolInvocationMode ToolInvocationMode { get; init; } = ToolInvocationMode.Xml;
     public IReadOnlyList<string>? AllowedToolNames { get; init; }
     public bool IsSubAgent { get; init; }
     public int MaxConsecutiveErrors { get; init; } = 5;

@@ -32,7 +32,7 @@ public sealed class ToolExecutor
         ITool? tool = _registry.GetTool(tool_name);
         if (tool == null)
         {
-            return new ToolResult($"Unknown tool: {tool_name}", is_error: true);
+            return new ToolResult($"Unknown tool: {tool_name}", IsError: true);
         }
 
         PermissionDecision decision = await context.RequestPermissionAsync(
@@ -42,7 +42,7 @@ public sealed class ToolExecutor
         {
             // A denial is returned as a result that is not an error, and the hooks and the tool
             // never run.
-            return new ToolResult($"Permission denied: {decision.Reason}", is_error: false);
+            return new ToolResult($"Permission denied: {decision.Reason}", IsError: false);
         }
 
         if (_hook_runner != null)
@@ -51,7 +51,7 @@ public sealed class ToolExecutor
                 HookType.PreToolUse, tool.Descriptor, input, cancellation_token);
             if (pre_hook.ShouldAbort)
             {
-                return new ToolResult($"Aborted by hook: {pre_hook.Reason}", is_error: true);
+                return new ToolResult($"Aborted by hook: {pre_hook.Reason}", IsError: true);
             }
         }
 
@@ -70,7 +70,7 @@ public sealed class ToolExecutor
         }
         catch (Exception ex)
         {
-            result = new ToolResult($"Tool error: {ex.Message}", is_error: true);
+            result = new ToolResult($"Tool error: {ex.Message}", IsError: true);
         }
 
         sw.Stop();

@@ -38,10 +38,10 @@ public sealed class ToolRegistry {
             if (is_plan_mode && tool.Descriptor.IsMutating)
                 continue;
 
-            var aiFunction = AIFunctionFactory.Create(
-                (JsonElement input) => ExecuteToolForAi(tool, input),
+            var aiFunction = AIFunctionFactory.CreateDeclaration(
                 tool.Descriptor.Name,
-                tool.Descriptor.Description
+                tool.Descriptor.Description,
+                tool.Descriptor.InputSchema
             );
             tools.Add(aiFunction);
         }

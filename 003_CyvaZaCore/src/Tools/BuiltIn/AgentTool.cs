@@ -37,7 +37,7 @@ public sealed class AgentTool : ITool {
             Name: "Agent",
             Description: "Spawns a sub-agent with its own context window for complex research or multi-step tasks. Sub-agents cannot spawn further sub-agents. Types: Explore (fast read-only), Plan (read-only planning), General (full tool access).",
             InputSchema: Schema,
-            IsReadOnly: true,
+            RequiresPermission: false,
             IsMutating: true, Category: ToolCategory.BuiltIn);
     }
 

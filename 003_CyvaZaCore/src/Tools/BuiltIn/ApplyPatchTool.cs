@@ -24,8 +24,8 @@ public sealed class ApplyPatchTool : ITool
             "required": ["patch"]
         }
         """).RootElement,
-        RequiresApproval: true,
-        IsDestructive: true,
+        IsMutating: true,
+        RequiresPermission: true,
         ToolCategory.BuiltIn);
 
     public async Task<ToolResult> ExecuteAsync(

@@ -21,8 +21,8 @@ public sealed class AskUserQuestionTool : ITool
         Name: "AskUserQuestion",
         Description: "Asks the user a question and returns their response. Use to clarify requirements or get decisions.",
         InputSchema: Schema,
-        RequiresApproval: false,
-        IsDestructive: false,
+        IsMutating: false,
+        RequiresPermission: false,
         ToolCategory.BuiltIn);
 
     /// <summary>

@@ -22,8 +22,8 @@ public sealed class BashTool : ITool
         Name: "Bash",
         Description: "Executes a bash command in the working directory. Returns stdout and stderr. Use for running builds, tests, git commands, and other shell operations.",
         InputSchema: Schema,
-        RequiresApproval: true,
-        IsDestructive: true,
+        IsMutating: true,
+        RequiresPermission: true,
         ToolCategory.BuiltIn);
 
     public async Task<ToolResult> ExecuteAsync(JsonElement input, IToolContext context, CancellationToken cancellation_token)
@@ -84,7 +84,7 @@ public sealed class BashTool : ITool
             return new ToolResult(
                 Content: content,
                 IsError: result.ExitCode != 0,
-                Truncated: truncated);
+                WasTruncated: truncated);
         }
         catch (OperationCanceledException) when (!cancellation_token.IsCancellationRequested)
         {

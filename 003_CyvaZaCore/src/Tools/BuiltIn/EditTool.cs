@@ -22,8 +22,8 @@ public sealed class EditTool : ITool
         Name: "Edit",
         Description: "Performs exact string replacement in a file. The old_string must appear exactly once (unless replace_all is true). The old_string must be different from new_string.",
         InputSchema: Schema,
-        RequiresApproval: true,
-        IsDestructive: true,
+        IsMutating: true,
+        RequiresPermission: true,
         ToolCategory.BuiltIn);
 
     /// <summary>

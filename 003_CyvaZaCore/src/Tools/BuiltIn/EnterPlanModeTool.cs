@@ -16,8 +16,8 @@ public sealed class EnterPlanModeTool : ITool
         Name: "EnterPlanMode",
         Description: "Switches to plan mode for read-only exploration and design. In plan mode, mutating tools are disabled. Use this when you want to research and plan before making changes.",
         InputSchema: Schema,
-        RequiresApproval: false,
-        IsDestructive: false,
+        IsMutating: false,
+        RequiresPermission: false,
         ToolCategory.BuiltIn);
 
     /// <summary>

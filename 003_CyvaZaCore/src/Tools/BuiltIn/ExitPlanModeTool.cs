@@ -21,8 +21,8 @@ public sealed class ExitPlanModeTool : ITool
         Name: "ExitPlanMode",
         Description: "Presents a plan for user approval and exits plan mode. Only use this after creating a thorough plan.",
         InputSchema: Schema,
-        RequiresApproval: true,
-        IsDestructive: true,
+        IsMutating: false,
+        RequiresPermission: true,
         ToolCategory.BuiltIn);
 
     /// <summary>

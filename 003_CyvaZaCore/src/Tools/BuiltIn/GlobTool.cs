@@ -16,8 +16,8 @@ public sealed class GlobTool : ITool
         Name: "Glob",
         Description: "Finds files matching a glob pattern in the working directory. Returns paths sorted by modification time (most recent first), limited to 100 results.",
         InputSchema: Schema,
-        RequiresApproval: false,
-        IsDestructive: false,
+        IsMutating: false,
+        RequiresPermission: false,
         Category: ToolCategory.BuiltIn);
 
     /// <summary>
@@ -107,7 +107,7 @@ public sealed class GlobTool : ITool
             return Task.FromResult(new ToolResult(
                 Content: sb.ToString(),
                 IsError: false,
-                IsTruncated: truncated));
+                WasTruncated: truncated));
         }
         catch (Exception ex)
         {

@@ -17,8 +17,8 @@ public sealed class GrepTool : ITool
         Name: "Grep",
         Description: "Searches file contents using regex (or literal text). Returns matching file paths with line numbers and content. Limited to 100 matches.",
         InputSchema: Schema,
-        RequiresApproval: false,
-        IsDestructive: false,
+        IsMutating: false,
+        RequiresPermission: false,
         Category: ToolCategory.BuiltIn);
 
     private static readonly JsonElement Schema = JsonDocument.Parse("""
@@ -95,7 +95,7 @@ public sealed class GrepTool : ITool
             if (output.Length > 50_000)
             {
                 output = output[..50_000] + "\n[Output truncated]";
-                return new ToolResult(Content: output, IsError: false, IsTruncated: true);
+                return new ToolResult(Content: output, IsError: false, WasTruncated: true);
             }
 
             return new ToolResult(output, IsError: false);
@@ -179,7 +179,7 @@ public sealed class GrepTool : ITool
             }
 
             // Exactly 100 matches also reports truncated, even if no further match exists.
-            return Task.FromResult(new ToolResult(sb.ToString(), IsError: false, IsTruncated: count >= 100));
+            return Task.FromResult(new ToolResult(sb.ToString(), IsError: false, WasTruncated: count >= 100));
         }
         catch (Exception ex)
         {

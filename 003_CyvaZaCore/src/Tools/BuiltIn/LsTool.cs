@@ -14,8 +14,8 @@ public sealed class LsTool : ITool
         Name: "LS",
         Description: "Lists directory contents showing file names, types (file/dir), and sizes.",
         InputSchema: Schema,
-        RequiresApproval: false,
-        IsDestructive: false,
+        IsMutating: false,
+        RequiresPermission: false,
         Category: ToolCategory.BuiltIn);
 
     private static readonly JsonElement Schema = JsonDocument.Parse("""

@@ -14,8 +14,8 @@ public sealed class NotebookEditTool : ITool
         Name: "NotebookEdit",
         Description: "Modifies a cell in a Jupyter notebook (.ipynb file).",
         InputSchema: Schema,
-        RequiresApproval: true,
-        IsDestructive: true,
+        IsMutating: true,
+        RequiresPermission: true,
         Category: ToolCategory.BuiltIn);
 
     private static readonly JsonElement Schema = JsonDocument.Parse("""

@@ -29,8 +29,8 @@ public sealed class ReadTool : ITool
         Name: "Read",
         Description: "Reads a file from the filesystem. Returns the file content with line numbers. Supports offset and limit parameters for large files.",
         InputSchema: Schema,
-        IsReadOnly: false,
-        IsConcurrencySafe: false,
+        IsMutating: false,
+        RequiresPermission: true,
         Category: ToolCategory.BuiltIn
     );
 

@@ -39,7 +39,7 @@ public sealed class TaskCreateTool : ITool
         Name: "TaskCreate",
         Description: "Creates a tracked task for organizing multi-step work. Returns the task ID.",
         InputSchema: Schema,
-        IsReadOnly: true, IsConcurrencySafe: false, Category: ToolCategory.BuiltIn
+        IsMutating: false, RequiresPermission: false, Category: ToolCategory.BuiltIn
     );
 
     public Task<ToolResult> ExecuteAsync(JsonElement input, IToolContext context, CancellationToken cancellation_token)
@@ -77,7 +77,7 @@ public sealed class TaskUpdateTool : ITool
         Name: "TaskUpdate",
         Description: "Updates the status of a tracked task.",
         InputSchema: Schema,
-        IsReadOnly: true, IsConcurrencySafe: false, Category: ToolCategory.BuiltIn
+        IsMutating: false, RequiresPermission: false, Category: ToolCategory.BuiltIn
     );
 
     public Task<ToolResult> ExecuteAsync(JsonElement input, IToolContext context, CancellationToken cancellation_token)
@@ -114,7 +114,7 @@ public sealed class TaskListTool : ITool
         Name: "TaskList",
         Description: "Lists all tracked tasks with their status.",
         InputSchema: Schema,
-        IsReadOnly: false, IsConcurrencySafe: false, Category: ToolCategory.BuiltIn
+        IsMutating: false, RequiresPermission: false, Category: ToolCategory.BuiltIn
     );
 
     public Task<ToolResult> ExecuteAsync(JsonElement input, IToolContext context, CancellationToken cancellation_token)
