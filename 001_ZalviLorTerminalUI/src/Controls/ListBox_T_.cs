@@ -166,7 +166,7 @@ public sealed partial class ListBox<T> : Visual, IScrollable
         var minSize = new Size(2, 1);
         var desiredSize = new Size(Math.Max(minSize.Width, desiredWidthWithOptionalBar), Math.Max(minSize.Height, itemCount));
         var maxSize = new Size(int.MaxValue, int.MaxValue);
-        return SizeHints.Flex(minSize, desiredSize, maxSize, horizontalStretch: 1, verticalStretch: 1, horizontalPriority: 1, verticalPriority: 1);
+        return SizeHints.Flex(minSize, desiredSize, maxSize, flexGrowX: 1, flexGrowY: 1, flexShrinkX: 1, flexShrinkY: 1);
     }
 
     /// <inheritdoc />

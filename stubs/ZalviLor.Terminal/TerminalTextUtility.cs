@@ -1,0 +1,78 @@
+// Stand-in for the ZalviLor.Terminal library (no registry serves it): a small working
+// replacement written from its callers in the UI library and the app.
+using System.Globalization;
+using System.Text;
+
+namespace ZalviLor.Terminal;
+
+/// <summary>Display widths of text in terminal cells.</summary>
+public static class TerminalTextUtility
+{
+    // East Asian Wide/Fullwidth blocks and emoji presentation ranges (inclusive pairs).
+    private static readonly int[] WideRanges =
+    [
+        0x1100, 0x115F, 0x231A, 0x231B, 0x2329, 0x232A, 0x23E9, 0x23EC, 0x23F0, 0x23F0, 0x23F3, 0x23F3,
+        0x25FD, 0x25FE, 0x2614, 0x2615, 0x2648, 0x2653, 0x267F, 0x267F, 0x2693, 0x2693, 0x26A1, 0x26A1,
+        0x26AA, 0x26AB, 0x26BD, 0x26BE, 0x26C4, 0x26C5, 0x26CE, 0x26CE, 0x26D4, 0x26D4, 0x26EA, 0x26EA,
+        0x26F2, 0x26F3, 0x26F5, 0x26F5, 0x26FA, 0x26FA, 0x26FD, 0x26FD, 0x2705, 0x2705, 0x270A, 0x270B,
+        0x2728, 0x2728, 0x274C, 0x274C, 0x274E, 0x274E, 0x2753, 0x2755, 0x2757, 0x2757, 0x2795, 0x2797,
+        0x27B0, 0x27B0, 0x27BF, 0x27BF, 0x2B1B, 0x2B1C, 0x2B50, 0x2B50, 0x2B55, 0x2B55, 0x2E80, 0x303E,
+        0x3041, 0x33FF, 0x3400, 0x4DBF, 0x4E00, 0x9FFF, 0xA000, 0xA4CF, 0xA960, 0xA97F, 0xAC00, 0xD7A3,
+        0xF900, 0xFAFF, 0xFE10, 0xFE19, 0xFE30, 0xFE6F, 0xFF00, 0xFF60, 0xFFE0, 0xFFE6, 0x16FE0, 0x16FE4,
+        0x17000, 0x18AFF, 0x1B000, 0x1B2FF, 0x1F004, 0x1F004, 0x1F0CF, 0x1F0CF, 0x1F18E, 0x1F18E,
+        0x1F191, 0x1F19A, 0x1F200, 0x1F251, 0x1F300, 0x1F320, 0x1F32D, 0x1F335, 0x1F337, 0x1F37C,
+        0x1F37E, 0x1F393, 0x1F3A0, 0x1F3CA, 0x1F3CF, 0x1F3D3, 0x1F3E0, 0x1F3F0, 0x1F3F4, 0x1F3F4,
+        0x1F3F8, 0x1F43E, 0x1F440, 0x1F440, 0x1F442, 0x1F4FC, 0x1F4FF, 0x1F53D, 0x1F54B, 0x1F54E,
+        0x1F550, 0x1F567, 0x1F57A, 0x1F57A, 0x1F595, 0x1F596, 0x1F5A4, 0x1F5A4, 0x1F5FB, 0x1F64F,
+        0x1F680, 0x1F6C5, 0x1F6CC, 0x1F6CC, 0x1F6D0, 0x1F6D2, 0x1F6D5, 0x1F6D7, 0x1F6DC, 0x1F6DF,
+        0x1F6EB, 0x1F6EC, 0x1F6F4, 0x1F6FC, 0x1F7E0, 0x1F7EB, 0x1F7F0, 0x1F7F0, 0x1F90C, 0x1F93A,
+        0x1F93C, 0x1F945, 0x1F947, 0x1F9FF, 0x1FA70, 0x1FAFF, 0x20000, 0x2FFFD, 0x30000, 0x3FFFD,
+    ];
+
+    /// <summary>
+    /// Cells a rune takes: 2 for East Asian wide/fullwidth characters and emoji, 0 for combining marks,
+    /// zero-width format characters and controls, otherwise 1 (private-use glyphs such as Nerd Font icons included).
+    /// </summary>
+    public static int GetRuneWidth(Rune rune)
+    {
+        var value = rune.Value;
+        if (value < 0x20 || (value >= 0x7F && value < 0xA0))
+            return 0;
+        if (value < 0x300)
+            return 1;
+
+        switch (Rune.GetUnicodeCategory(rune))
+        {
+            case UnicodeCategory.NonSpacingMark:
+            case UnicodeCategory.EnclosingMark:
+            case UnicodeCategory.Format:
+                return 0;
+        }
+
+        if (value >= 0x1160 && value <= 0x11FF) // Hangul jungseong/jongseong join the previous syllable
+            return 0;
+
+        int lo = 0, hi = WideRanges.Length / 2 - 1;
+        while (lo <= hi)
+        {
+            var mid = (lo + hi) / 2;
+            if (value < WideRanges[mid * 2])
+                hi = mid - 1;
+            else if (value > WideRanges[mid * 2 + 1])
+                lo = mid + 1;
+            else
+                return 2;
+        }
+
+        return 1;
+    }
+
+    /// <summary>Cells a string takes (sum of its runes' widths).</summary>
+    public static int GetStringWidth(string text)
+    {
+        var width = 0;
+        foreach (var rune in text.EnumerateRunes())
+            width += GetRuneWidth(rune);
+        return width;
+    }
+}
