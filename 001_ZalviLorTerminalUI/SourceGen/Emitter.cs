@@ -137,18 +137,18 @@ internal static class Emitter
             w.Line("On" + p.Name + "Changing(ref value);");
         }
 
+        var store = Manager + ".SetValue<" + p.Type + ">(this, ref " + p.FieldName + ", value, " + AccessorClass(p) + ".Instance)";
         if (p.Changed != HookKind.None)
         {
-            w.Line("var changed = !global::System.Collections.Generic.EqualityComparer<" + p.Type + ">.Default.Equals(" + p.FieldName + ", value);");
-        }
-
-        w.Line(Manager + ".SetValue<" + p.Type + ">(this, ref " + p.FieldName + ", value, " + AccessorClass(p) + ".Instance);");
-        if (p.Changed != HookKind.None)
-        {
-            w.Line("if (changed)");
+            // SetValue reports whether the stored value changed.
+            w.Line("if (" + store + ")");
             w.Open();
             w.Line("On" + p.Name + "Changed(value);");
             w.Close();
+        }
+        else
+        {
+            w.Line(store + ";");
         }
 
         w.Close();
@@ -176,7 +176,7 @@ internal static class Emitter
         w.Line(CompilerGenerated);
         w.Line(p.Accessibility + " void Bind" + p.Name + "(" + BindingOf(p.Type) + " binding)");
         w.Open();
-        w.Line("if (" + bound + ".Owner == binding.Owner && ReferenceEquals(" + bound + ".Accessor, binding.Accessor))");
+        w.Line("if (" + bound + ".Owner == binding.Owner && global::System.Object.ReferenceEquals(" + bound + ".Accessor, binding.Accessor))");
         w.Open();
         w.Line("return;");
         w.Close();
@@ -453,6 +453,12 @@ internal static class Emitter
 
         public void Close()
         {
+            // No blank line before a closing brace.
+            if (_sb.Length >= 2 && _sb[_sb.Length - 1] == '\n' && _sb[_sb.Length - 2] == '\n')
+            {
+                _sb.Length--;
+            }
+
             _depth--;
             Line("}");
         }

@@ -3,7 +3,7 @@ using ZalviLor.Terminal.UI.Markup;
 using ZalviLor.Terminal.UI.Styling;
 using ZalviLor.Terminal.UI.Text;
 
-namespace ZalviLor.Terminal.UI.Tests;
+namespace UiStyleTests;
 
 public class MarkupParserTests
 {

@@ -72,7 +72,7 @@ public sealed class BindingManager
             }
 
             field = value;
-            (owner as Visual)?.InvalidateMeasure();
+            (owner as Visual)?.InvalidateVisual();
             Notify(owner, accessor);
             return true;
         }

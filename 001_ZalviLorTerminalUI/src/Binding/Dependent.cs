@@ -140,5 +140,5 @@ internal sealed class LayoutDependency : Dependent
         _owner = owner;
     }
 
-    public override void OnSourceChanged() => _owner.InvalidateMeasure();
+    public override void OnSourceChanged() => _owner.InvalidateVisual();
 }

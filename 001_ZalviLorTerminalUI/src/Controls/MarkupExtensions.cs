@@ -1,5 +1,6 @@
 using System;
 using System.CodeDom.Compiler;
+using ZalviLor.Terminal.UI.Text;
 
 namespace ZalviLor.Terminal.UI.Controls;
 

@@ -6,7 +6,6 @@ namespace ZalviLor.Terminal.UI.Controls
     using ZalviLor.Terminal.UI.Controls;
     using ZalviLor.Terminal.UI.Input;
     using ZalviLor.Terminal.UI.Styling;
-    using ZalviLor.Terminal.UI.Templating;
 
     /// <summary>
     /// Extensions methods for <see cref="Rule"/>.

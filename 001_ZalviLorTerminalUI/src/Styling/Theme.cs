@@ -47,7 +47,10 @@ public sealed record Theme
 {
     private ImmutableDictionary<object, object> _styles = ImmutableDictionary<object, object>.Empty;
 
-    /// <summary>Gets the built-in dark theme.</summary>
+    /// <summary>
+    /// Gets the built-in dark theme. Its <see cref="Foreground"/> and <see cref="Background"/> are unset, so plain
+    /// text keeps the terminal's own colours; surfaces, fills and roles are set.
+    /// </summary>
     public static Theme Default { get; } = CreateDefault();
 
     /// <summary>Gets the base colours.</summary>
@@ -160,8 +163,6 @@ public sealed record Theme
         return new Theme
         {
             Scheme = scheme,
-            Foreground = scheme.White,
-            Background = Color.Rgb(0x1e, 0x1e, 0x2e),
             Surface = Color.Rgb(0x24, 0x24, 0x36),
             SurfaceAlt = Color.Rgb(0x2a, 0x2a, 0x3c),
             PopupSurface = Color.Rgb(0x31, 0x32, 0x44),
