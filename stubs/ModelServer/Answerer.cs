@@ -1,5 +1,5 @@
 // Stand-in for the remote model providers: the "model" of cyvaza-model-server. It computes each
-// answer from the chat-completions request by four rules (README.md), written from the callers
+// answer from the chat-completions request by four rules (listed in the README), written from the callers
 // that read the answers: AgentLoop (XML tool calls and function calling), ToolCallXmlParser,
 // CompactionService and CostTrackingChatClient.
 

@@ -1,5 +1,5 @@
 // Stand-in for the remote model providers: entry point of cyvaza-model-server, a small
-// OpenAI-compatible chat-completions server for cyvaza's "local" provider (see stubs/ModelServer/README.md).
+// OpenAI-compatible chat-completions server for cyvaza's "local" provider (rules in the README).
 
 namespace CyvaZa.Stubs;
 

@@ -52,7 +52,10 @@ public class ControlsRenderTests
             Rows(buffer));
         Assert.Equal(new Style(Color.Rgb(0xec, 0x48, 0x99), textStyle: TextStyle.Bold), buffer[0, 1].Style);
 
+        var invalidated = 0;
+        root.Invalidated += (_, _) => invalidated++;
         selected.Value = 1;
+        Assert.True(invalidated > 0);
         Assert.Equal(["  Allow once", "❯ Deny"], Rows(Draw(root, 24))[5..]);
     }
 
@@ -67,5 +70,21 @@ public class ControlsRenderTests
 
         Assert.Equal(["  ╭ T ─╮", "  │ hi │", "  ╰────╯", "a  b"], Rows(buffer));
         Assert.Equal(Colors.TerminalRed, buffer[4, 0].Style.Foreground);
+    }
+
+    [Fact]
+    public async Task Spinner_draws_in_tone_colour_and_keeps_invalidating_while_rendered()
+    {
+        var root = new HStack(new Spinner().Tone(ControlTone.Accent), new Markup("[dim]wait[/]")).Spacing(1);
+        var invalidated = 0;
+        root.Invalidated += (_, _) => Interlocked.Increment(ref invalidated);
+
+        var buffer = Draw(root, 10);
+        await Task.Delay(400);
+
+        Assert.Contains(buffer[0, 0].Rune.ToString(), "⠋⠙⠹⠸⠼⠴⠦⠧⠇⠏");
+        Assert.Equal(Theme.Default.Accent, buffer[0, 0].Style.Foreground);
+        Assert.Equal(" wait", Rows(buffer)[0][1..]);
+        Assert.True(invalidated >= 2);
     }
 }

@@ -1,5 +1,8 @@
 using System.Text;
 using ZalviLor.Terminal;
+using ZalviLor.Terminal.UI.Commands;
+using ZalviLor.Terminal.UI.Controls;
+using ZalviLor.Terminal.UI.Input;
 
 namespace ZalviLor.Terminal.UI.Tests;
 
@@ -69,5 +72,75 @@ public class HostingTests
         Assert.Equal(
             [new TerminalInputEvent(TerminalInputKind.Paste, Text: "line1\nline2\e[A"), TerminalInputEvent.ForChar('z')],
             Decode(decoder, "ne2\e[A\e[201~z"));
+    }
+
+    [Fact]
+    public void Keys_reach_the_focused_visual_first_then_commands_of_it_and_its_ancestors()
+    {
+        var log = new List<string>();
+        var field = new KeyProbe(log);
+        var root = new VStack(new TextBlock("t"), new VStack(field));
+        root.AddCommand(new Command { Gesture = new KeyGesture('\u0003', TerminalModifiers.Control), Execute = v => log.Add($"ctrl+c on {v.GetType().Name}") });
+        root.AddCommand(new Command { Gesture = new KeyGesture(TerminalKey.Enter), ConsumesGestureWhenUnavailable = true });
+        var router = new InputRouter(root);
+
+        Assert.True(router.RouteKey(TerminalInputEvent.ForChar('x')));
+        Assert.True(router.RouteKey(Decode(new TerminalInputDecoder(), "\u0003").Single()));
+        Assert.True(router.RouteKey(TerminalInputEvent.ForKey(TerminalKey.Enter)));
+        Assert.False(router.RouteKey(TerminalInputEvent.ForKey(TerminalKey.UpArrow)));
+        Assert.True(field.HasFocus);
+        Assert.Equal(["x", "ctrl+c on VStack"], log);
+    }
+
+    [Fact]
+    public void AutoFocus_wins_and_Tab_moves_focus_only_when_no_command_takes_it()
+    {
+        var first = new KeyProbe([]);
+        var second = new KeyProbe([]);
+        var root = new VStack(first, second) { AutoFocus = true };
+        var router = new InputRouter(root);
+
+        router.EnsureFocus();
+        Assert.Same(root, router.Focused);
+        router.RouteKey(TerminalInputEvent.ForKey(TerminalKey.Tab, TerminalModifiers.Shift));
+        Assert.Same(second, router.Focused);
+        router.RouteKey(TerminalInputEvent.ForKey(TerminalKey.Tab));
+        Assert.Same(first, router.Focused);
+
+        var cycled = 0;
+        root.AddCommand(new Command { Gesture = new KeyGesture(TerminalKey.Tab, TerminalModifiers.Shift), Execute = _ => cycled++ });
+        router.RouteKey(TerminalInputEvent.ForKey(TerminalKey.Tab, TerminalModifiers.Shift));
+        Assert.Equal(1, cycled);
+        Assert.Same(first, router.Focused);
+    }
+
+    [Fact]
+    public void A_frame_renders_to_ansi_text_with_styles_and_rows()
+    {
+        var frame = new VStack(new Controls.Markup("[bold #ff0000]Hi[/] x"), new Controls.Markup("[italic]\u4e2d[/]"));
+
+        var text = FrameWriter.ToAnsi(FrameWriter.Render(frame, 10, int.MaxValue, fillHeight: false));
+
+        Assert.Equal("\e[0;1;38;2;255;0;0mHi\e[0m x\n\e[0;3m\u4e2d\e[0m", text);
+    }
+
+    private sealed class KeyProbe : Visual
+    {
+        private readonly List<string> _log;
+
+        public KeyProbe(List<string> log)
+        {
+            _log = log;
+            Focusable = true;
+        }
+
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            if (e.Char == 'x')
+            {
+                _log.Add("x");
+                e.Handled = true;
+            }
+        }
     }
 }

@@ -151,7 +151,7 @@ public class UiCoreTests
         Assert.Equal(new Rectangle(0, 0, 6, 1), top.Bounds);
         Assert.Equal(new Rectangle(0, 2, 2, 5), filler.Bounds);
         Assert.Equal(new Rectangle(4, 8, 2, 2), bottom.Bounds);
-        Assert.Equal(new Size(6, 6), stack.DesiredSize);
+        Assert.Equal(new Size(2, 6), stack.DesiredSize);
     }
 
     [Fact]

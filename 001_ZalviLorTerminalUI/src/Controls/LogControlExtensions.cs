@@ -21,13 +21,13 @@ public static class LogControlExtensions
     /// Sets the <see cref="LogControl.FollowTail"/> property.
     /// </summary>
     /// <param name="obj">The control to set the property on.</param>
-    /// <param name="followTail">The value.</param>
+    /// <param name="toggle">The value.</param>
     [GeneratedCode("ZalviLor.Terminal.UI.SourceGen", "0.1.0")]
-    public static LogControl FollowTail(this LogControl obj, bool followTail)
+    public static LogControl FollowTail(this LogControl obj, bool toggle = true)
     {
         ArgumentNullException.ThrowIfNull(obj);
         obj.ClearComputedProperty(LogControl.Accessor.FollowTail);
-        obj.FollowTail = followTail;
+        obj.FollowTail = toggle;
         return obj;
     }
 
@@ -63,13 +63,13 @@ public static class LogControlExtensions
     /// Sets the <see cref="LogControl.IsSelectable"/> property.
     /// </summary>
     /// <param name="obj">The control to set the property on.</param>
-    /// <param name="isSelectable">The value.</param>
+    /// <param name="toggle">The value.</param>
     [GeneratedCode("ZalviLor.Terminal.UI.SourceGen", "0.1.0")]
-    public static LogControl IsSelectable(this LogControl obj, bool isSelectable)
+    public static LogControl IsSelectable(this LogControl obj, bool toggle = true)
     {
         ArgumentNullException.ThrowIfNull(obj);
         obj.ClearComputedProperty(LogControl.Accessor.IsSelectable);
-        obj.IsSelectable = isSelectable;
+        obj.IsSelectable = toggle;
         return obj;
     }
 
@@ -315,13 +315,13 @@ public static class LogControlExtensions
     /// Sets the <see cref="LogControl.WrapText"/> property.
     /// </summary>
     /// <param name="obj">The control to set the property on.</param>
-    /// <param name="wrapText">The value.</param>
+    /// <param name="toggle">The value.</param>
     [GeneratedCode("ZalviLor.Terminal.UI.SourceGen", "0.1.0")]
-    public static LogControl WrapText(this LogControl obj, bool wrapText)
+    public static LogControl WrapText(this LogControl obj, bool toggle = true)
     {
         ArgumentNullException.ThrowIfNull(obj);
         obj.ClearComputedProperty(LogControl.Accessor.WrapText);
-        obj.WrapText = wrapText;
+        obj.WrapText = toggle;
         return obj;
     }
 

@@ -3,10 +3,8 @@ using System.CodeDom.Compiler;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 using ZalviLor.Terminal;
-using ZalviLor.Terminal.Input;
 using ZalviLor.Terminal.UI;
 using ZalviLor.Terminal.UI.Controls;
-using ZalviLor.Terminal.UI.Theming;
 
 namespace ZalviLor.Terminal.UI.Controls;
 
@@ -21,7 +19,7 @@ public static partial class PromptEditorExtensions
     /// </summary>
     extension(PromptEditor obj)
     {
-        public new PromptEditor.IBindings Bind => obj;
+        public PromptEditor.IBindings Bind => obj;
     }
     /// <summary>
     /// Defines the routed event [PromptEditor.Accepted](ZalviLor.Terminal.UI.Controls.PromptEditor.Accepted).
@@ -209,7 +207,7 @@ public static partial class PromptEditorExtensions
     extension<T>(T obj) where T : PromptEditor
     {
         [GeneratedCode("ZalviLor.Terminal.UI.SourceGen", "0.1.0")]
-        public T EnableGhostCompletion(bool enableGhostCompletion)
+        public T EnableGhostCompletion(bool enableGhostCompletion = true)
         {
             ArgumentNullException.ThrowIfNull(obj);
             obj.ClearComputedProperty(PromptEditor.Accessor.EnableGhostCompletion);

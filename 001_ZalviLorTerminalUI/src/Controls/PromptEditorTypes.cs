@@ -87,9 +87,9 @@ public readonly record struct PromptEditorHighlightRequest(ITextSnapshot Snapsho
 public delegate void PromptEditorHighlighter(in PromptEditorHighlightRequest request, List<StyledRun> runs);
 
 /// <summary>
-/// Turns pasted text into the text a <see cref="TextEditorBase"/> inserts; null inserts nothing.
+/// Supplies the clipboard text a <see cref="TextEditorBase"/> inserts on Ctrl+V; null inserts nothing.
 /// </summary>
-public delegate string? TextEditorClipboardPasteHandler(string text);
+public delegate string? TextEditorClipboardPasteHandler();
 
 /// <summary>
 /// Arguments of <see cref="PromptEditor.AcceptedEvent"/>.
