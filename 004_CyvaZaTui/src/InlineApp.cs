@@ -4,7 +4,7 @@ using CyvaZa.Core.Permissions;
 using CyvaZa.Core.Providers.Middleware;
 using CyvaZa.Core.Session;
 using CyvaZa.Core.Tools;
-using CyvaZa.Core.Tools.Builtin;
+using CyvaZa.Core.Tools.BuiltIn;
 using CyvaZa.Tui.Completion;
 using CyvaZa.Tui.Views;
 using Microsoft.Extensions.AI;

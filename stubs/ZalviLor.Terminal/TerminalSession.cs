@@ -9,14 +9,15 @@ namespace ZalviLor.Terminal;
 /// Puts the terminal into raw mode for as long as it lives (Linux termios: no echo, no line buffering,
 /// no signals, so Ctrl+C arrives as the character 0x03; output post-processing stays on) and decodes
 /// stdin on a reader thread into <see cref="Input"/>. Bracketed paste is on; mouse reporting and the
-/// alternate screen only when asked. <see cref="Dispose"/>, process exit and an unhandled exception all
-/// restore the terminal. When stdin is not a terminal nothing is read and the mode is left alone.
+/// alternate screen only when asked. <see cref="Dispose"/>, process exit, SIGTERM and an unhandled exception
+/// all restore the terminal. When stdin is not a terminal nothing is read and the mode is left alone.
 /// </summary>
 public sealed class TerminalSession : IDisposable
 {
     private static readonly object Gate = new();
     private static TerminalSession? _active;
     private static bool _hooked;
+    private static PosixSignalRegistration? _sigterm;
 
     private readonly Channel<TerminalInputEvent> _input = Channel.CreateUnbounded<TerminalInputEvent>();
     private readonly byte[]? _savedTermios;
@@ -81,6 +82,8 @@ public sealed class TerminalSession : IDisposable
                 _hooked = true;
                 AppDomain.CurrentDomain.ProcessExit += (_, _) => _active?.Dispose();
                 AppDomain.CurrentDomain.UnhandledException += (_, _) => _active?.Dispose();
+                // SIGTERM ends the process without ProcessExit; restore first, then let it end.
+                _sigterm = PosixSignalRegistration.Create(PosixSignal.SIGTERM, _ => _active?.Dispose());
             }
 
             _active?.Dispose();

@@ -50,6 +50,8 @@ public class LogControlTests
         log.MaxCapacity = 1;
         Assert.Equal(["l5 [x] [Error]", "", "", ""], Draw(log, 20, 4));
 
+        // 0 keeps every line.
+        log.MaxCapacity = 0;
         log.Clear();
         log.AppendMarkupLine("");
         log.AppendMarkupLine("after");

@@ -115,6 +115,18 @@ public class UiCoreTests
     }
 
     [Fact]
+    public void ComputedVisual_rebuilds_its_child_when_a_state_it_read_changes()
+    {
+        var wide = new State<bool>(false);
+        var root = new ComputedVisual(() => new Label(wide.Value ? () => "wide" : () => "n"));
+        Assert.Equal("n   ", Row(Draw(root, 4, 1), 0));
+
+        wide.Value = true;
+
+        Assert.Equal("wide", Row(Draw(root, 4, 1), 0));
+    }
+
+    [Fact]
     public void Routed_event_bubbles_to_ancestors_of_the_owner_type_until_handled()
     {
         var route = new List<Visual>();

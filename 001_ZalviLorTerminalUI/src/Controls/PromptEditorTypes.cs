@@ -31,11 +31,11 @@ public enum PromptEditorEnterMode
 /// </summary>
 public enum PromptEditorEscapeBehavior
 {
-    /// <summary>Escape raises <see cref="PromptEditor.CanceledEvent"/>.</summary>
-    Cancel,
-
     /// <summary>Escape clears the text, or raises <see cref="PromptEditor.CanceledEvent"/> when it is already empty.</summary>
     ClearOrCancel,
+
+    /// <summary>Escape raises <see cref="PromptEditor.CanceledEvent"/>.</summary>
+    Cancel,
 }
 
 /// <summary>
