@@ -1,5 +1,4 @@
 using System.CommandLine;
-using CyvaZa.Core.Accounting;
 using CyvaZa.Core.Agent;
 using CyvaZa.Core.Config;
 using CyvaZa.Core.Hooks;

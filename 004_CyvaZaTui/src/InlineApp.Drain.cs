@@ -39,4 +39,11 @@ public sealed partial class InlineApp
             ClearSpinnerFrame();
         }
     }
+
+    /// <summary>
+    /// A live frame stays on screen with the cursor on the line below it; the one-line spinner
+    /// frame is erased so the next output or frame takes its place.
+    /// </summary>
+    private static void ClearSpinnerFrame() =>
+        TerminalOutput.Write(TerminalOutput.CursorUp(1) + "\r" + TerminalOutput.ClearToEndOfLine);
 }

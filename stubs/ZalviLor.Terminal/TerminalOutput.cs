@@ -28,9 +28,6 @@ public static class TerminalOutput
     /// <summary>Moves the cursor up <paramref name="lines"/> lines (nothing for 0).</summary>
     public static string CursorUp(int lines) => lines > 0 ? $"\e[{lines}A" : string.Empty;
 
-    /// <summary>Moves the cursor to a zero-based column of the current line.</summary>
-    public static string CursorToColumn(int column) => $"\e[{column + 1}G";
-
     /// <summary>Moves the cursor to a zero-based column and row.</summary>
     public static string MoveTo(int column, int row) => $"\e[{row + 1};{column + 1}H";
 

@@ -103,7 +103,7 @@ public class PromptEditorTests
     }
 
     [Fact]
-    public void Up_and_Down_recall_history_and_bring_the_draft_back()
+    public void Up_and_Down_recall_history_and_word_hints_complete_from_it()
     {
         var history = new PromptEditorHistory { MaxEntries = 2 };
         foreach (var entry in new[] { "one", "two", "two", "three" }) history.Add(entry);
@@ -119,6 +119,10 @@ public class PromptEditorTests
 
         Assert.Equal(["three", "two", "two", "three", "draft"], seen);
         Assert.False(editor.Press(TerminalKey.DownArrow));
+
+        editor.EnableWordHints(true).Type(" th");
+        editor.Press(TerminalKey.Tab);
+        Assert.Equal("draft three", state.Value);
     }
 
     [Fact]

@@ -39,9 +39,9 @@ internal sealed class TerminalHost
 
     /// <summary>
     /// Runs until <paramref name="shouldStop"/> returns true (checked after every batch of input and every tick),
-    /// an unhandled Ctrl+C full screen, or <paramref name="cancellationToken"/> is cancelled, which throws <see cref="OperationCanceledException"/>.
-    /// Either way the last frame is drawn and the terminal restored; inline, the frame stays on screen with the
-    /// cursor at the start of the line below it.
+    /// until an unhandled Ctrl+C full screen, or until <paramref name="cancellationToken"/> is cancelled, which
+    /// throws <see cref="OperationCanceledException"/>. Either way the terminal is restored; inline, the last
+    /// frame is drawn and stays on screen with the cursor at the start of the line below it.
     /// </summary>
     public async Task RunAsync(Func<bool> shouldStop, CancellationToken cancellationToken)
     {
