@@ -409,12 +409,14 @@ public sealed partial class InlineApp
     }
 
     /// <summary>
-    /// Prints the question and answers at once with an empty string; there is no wait for input.
+    /// Stores the question and returns a pending task; the drain loop prints it and completes
+    /// _question_tcs with the user's typed answer.
     /// </summary>
     private Task<string?> HandleAskUserAsync(string question)
     {
-        _writer.WriteSystemMessage(question);
-        return Task.FromResult<string?>("");
+        _question_tcs = new TaskCompletionSource<string?>();
+        _pending_question = question;
+        return _question_tcs.Task;
     }
 
     /// <summary>
@@ -474,7 +476,7 @@ public sealed partial class InlineApp
                 }
                 break;
             case "compact":
-                _writer.WriteSystemMessage("  Manual compaction not yet wired.");
+                CompactConversationAsync().GetAwaiter().GetResult();
                 break;
             case "context":
                 var count = _agent_loop.Messages.Count;
@@ -508,23 +510,7 @@ public sealed partial class InlineApp
         _writer.WriteSystemMessage($"! {command}");
         try
         {
-            using var process = new System.Diagnostics.Process();
-            process.StartInfo.FileName = "bash";
-            process.StartInfo.Arguments = $"-c {EscapeShellArg(command)}";
-            process.StartInfo.WorkingDirectory = _tool_context.WorkingDirectory;
-            process.StartInfo.RedirectStandardOutput = true;
-            process.StartInfo.RedirectStandardError = true;
-            process.StartInfo.UseShellExecute = false;
-            process.StartInfo.CreateNoWindow = true;
-            process.Start();
-
-            // Both pipes are read at once so a full stderr buffer can't block the child while
-            // stdout is read to its end.
-            var stdout_task = process.StandardOutput.ReadToEndAsync();
-            var stderr_task = process.StandardError.ReadToEndAsync();
-            var stdout = await stdout_task;
-            var stderr = await stderr_task;
-            await process.WaitForExitAsync();
+            var (stdout, stderr, exit_code) = await RunShellAsync(command, _tool_context.WorkingDirectory);
 
             if (!string.IsNullOrWhiteSpace(stdout))
             {
@@ -550,13 +536,39 @@ public sealed partial class InlineApp
                 TerminalExtensions.Write(new Markup($"  [#ef4444]⎿ {InlineOutputWriter.EscapeMarkup(trimmed)}[/]"));
                 Console.WriteLine();
             }
-            if (process.ExitCode != 0)
-                _writer.WriteSystemMessage($"  Exit code: {process.ExitCode}");
+            if (exit_code != 0)
+                _writer.WriteSystemMessage($"  Exit code: {exit_code}");
         }
         catch (Exception ex)
         {
             _writer.WriteSystemMessage($"  Error: {ex.Message}");
         }
+    }
+
+    /// <summary>
+    /// Runs the text through "bash -c" in the working directory and returns its output once the
+    /// process exits; the fullscreen app runs its '!' commands through here too.
+    /// </summary>
+    internal static async Task<(string stdout, string stderr, int exit_code)> RunShellAsync(string command, string working_directory)
+    {
+        using var process = new System.Diagnostics.Process();
+        process.StartInfo.FileName = "bash";
+        process.StartInfo.Arguments = $"-c {EscapeShellArg(command)}";
+        process.StartInfo.WorkingDirectory = working_directory;
+        process.StartInfo.RedirectStandardOutput = true;
+        process.StartInfo.RedirectStandardError = true;
+        process.StartInfo.UseShellExecute = false;
+        process.StartInfo.CreateNoWindow = true;
+        process.Start();
+
+        // Both pipes are read at once so a full stderr buffer can't block the child while
+        // stdout is read to its end.
+        var stdout_task = process.StandardOutput.ReadToEndAsync();
+        var stderr_task = process.StandardError.ReadToEndAsync();
+        var stdout = await stdout_task;
+        var stderr = await stderr_task;
+        await process.WaitForExitAsync();
+        return (stdout, stderr, process.ExitCode);
     }
 
     private async Task ShowSessionListAsync()
@@ -627,7 +639,7 @@ public sealed partial class InlineApp
         _agent_loop.IsPlanMode = mode == PermissionMode.Plan;
     }
 
-    private static string FormatMode(PermissionMode mode) => mode switch
+    internal static string FormatMode(PermissionMode mode) => mode switch
     {
         PermissionMode.Default => "[Default]",
         PermissionMode.AcceptEdits => "[AcceptEdits]",

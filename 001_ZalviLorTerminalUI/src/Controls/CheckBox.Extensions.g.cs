@@ -4,9 +4,7 @@ using System;
 using System.CodeDom.Compiler;
 
 using ZalviLor.Terminal.UI;
-using ZalviLor.Terminal.UI.Collections;
 using ZalviLor.Terminal.UI.Commands;
-using ZalviLor.Terminal.UI.Events;
 using ZalviLor.Terminal.UI.Input;
 using ZalviLor.Terminal.UI.Styling;
 

@@ -28,7 +28,7 @@ public sealed partial class CheckBox : Visual
 
     public CheckBox(string text, bool isChecked = false) : this()
     {
-        Text = text;
+        Text = new TextBlock(text);
         IsChecked = isChecked;
     }
 

@@ -417,6 +417,21 @@ public sealed class AgentLoop
         _logger.LogInformation("Token estimate {Tokens} exceeds threshold {Threshold}, compacting",
             estimated_tokens, threshold);
 
+        await CompactAsync(cancellation_token);
+    }
+
+    /// <summary>
+    /// Compacts the history now, whatever its size (the /compact command); without a compaction
+    /// service or with no messages it does nothing.
+    /// </summary>
+    public async Task CompactAsync(CancellationToken cancellation_token)
+    {
+        if (_compaction_service == null || _messages.Count == 0)
+        {
+            return;
+        }
+
+        var estimated_tokens = CompactionService.EstimateTokens(_messages);
         RaiseEvent(() => OnAgentMessage?.Invoke($"Compacting context ({estimated_tokens} tokens, {_messages.Count} messages)..."));
 
         var compacted = await _compaction_service.CompactAsync(
