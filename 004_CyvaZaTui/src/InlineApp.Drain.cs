@@ -12,8 +12,9 @@ public sealed partial class InlineApp
     /// <summary>
     /// Drives the writer from the caller's thread while the agent runs: queued events go through
     /// ProcessOutputEvent, a spinner frame with the elapsed time shows while nothing arrives, and a
-    /// stored permission request is shown inline and answered through _permission_tcs. Returns
-    /// when the channel completes; cancellation of the token is rethrown.
+    /// stored permission request or question is shown inline and answered through its task. Returns
+    /// when the channel completes, with the last streamed line flushed; cancellation of the token
+    /// is rethrown.
     /// </summary>
     private async Task DrainOutputAsync(Task agent_task, DateTime started_at, CancellationToken ct)
     {
@@ -43,7 +44,10 @@ public sealed partial class InlineApp
             }
 
             if (reader.Completion.IsCompleted)
+            {
+                _writer.FinalizeStreaming();
                 return;
+            }
 
             var ready = reader.WaitToReadAsync(ct).AsTask();
             if (await Task.WhenAny(ready, Task.Delay(150, ct)) == ready)

@@ -1,4 +1,5 @@
 using ZalviLor.Terminal.UI.Styling;
+using ZalviLor.Terminal.UI.Layout;
 
 namespace ZalviLor.Terminal.UI.Controls;
 
