@@ -235,6 +235,8 @@ public sealed class TuiApp
             ? HandleBashPrefix(trimmed[1..].Trim())
             : RunAgentAsync(trimmed);
         _status_version.Value++;
+        // The status line reads the task's state, so it is redrawn once the task ends.
+        _agent_task.ContinueWith(_ => _status_version.Value++);
     }
 
     private async Task RunAgentAsync(string user_text)
@@ -264,7 +266,6 @@ public sealed class TuiApp
         catch
         {
         }
-        _status_version.Value++;
     }
 
     /// <summary>
