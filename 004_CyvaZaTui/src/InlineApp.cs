@@ -465,7 +465,7 @@ public sealed partial class InlineApp
                 UpdateCostDisplay();
                 if (_cost_tracker is not null)
                 {
-                    _writer.WriteSystemMessage($"  Cost: {FormatCost()}");
+                    _writer.WriteSystemMessage($"  Cost: ${_cost_tracker.TotalCostUsd:F2}");
                     _writer.WriteSystemMessage($"  Input tokens:  {_cost_tracker.TotalInputTokens:N0}");
                     _writer.WriteSystemMessage($"  Output tokens: {_cost_tracker.TotalOutputTokens:N0}");
                     _writer.WriteSystemMessage($"  Total tokens:  {_cost_tracker.TotalInputTokens + _cost_tracker.TotalOutputTokens:N0}");
@@ -481,7 +481,7 @@ public sealed partial class InlineApp
             case "context":
                 var count = _agent_loop.Messages.Count;
                 _writer.WriteSystemMessage($"  Messages: {count}");
-                _writer.WriteSystemMessage($"  Cost: {FormatCost()}");
+                _writer.WriteSystemMessage($"  Cost: ${_cost_tracker?.TotalCostUsd ?? 0:F2}");
                 break;
             case "model":
                 _writer.WriteSystemMessage($"  Current model: {_model}");
@@ -553,7 +553,8 @@ public sealed partial class InlineApp
     {
         using var process = new System.Diagnostics.Process();
         process.StartInfo.FileName = "bash";
-        process.StartInfo.Arguments = $"-c {EscapeShellArg(command)}";
+        process.StartInfo.ArgumentList.Add("-c");
+        process.StartInfo.ArgumentList.Add(command);
         process.StartInfo.WorkingDirectory = working_directory;
         process.StartInfo.RedirectStandardOutput = true;
         process.StartInfo.RedirectStandardError = true;
@@ -673,15 +674,6 @@ public sealed partial class InlineApp
         catch
         {
         }
-    }
-
-    /// <summary>
-    /// Wraps the text in single quotes and writes each embedded quote as '\'' (close, escaped
-    /// quote, reopen). For example, it's becomes 'it'\''s'.
-    /// </summary>
-    private static string EscapeShellArg(string arg)
-    {
-        return "'" + arg.Replace("'", "'\\''") + "'";
     }
 
     /// <summary>

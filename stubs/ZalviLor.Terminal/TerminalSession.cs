@@ -69,8 +69,11 @@ public sealed class TerminalSession : IDisposable
         TerminalOutput.Write(enter);
     }
 
+    /// <summary>When set, every session reads its input from here instead of stdin (tests type keys through it).</summary>
+    public static ChannelReader<TerminalInputEvent>? InputSource { get; set; }
+
     /// <summary>Decoded input events, in arrival order.</summary>
-    public ChannelReader<TerminalInputEvent> Input => _input.Reader;
+    public ChannelReader<TerminalInputEvent> Input => InputSource ?? _input.Reader;
 
     /// <summary>Opens a session; only one may be open at a time (the previous one is closed first).</summary>
     public static TerminalSession Open(bool enableMouse = false, bool alternateScreen = false, bool hideCursor = true)

@@ -25,6 +25,8 @@ internal sealed class TerminalHost
     private bool _interrupted;
     private CellBuffer? _previous;
     private int _inlineRows;
+    private readonly StringBuilder _captured = new();
+    private TextWriter? _console;
 
     public TerminalHost(Visual root, bool fullScreen, bool enableMouse)
     {
@@ -47,6 +49,13 @@ internal sealed class TerminalHost
     {
         _root.Invalidated += OnInvalidated;
         var session = TerminalSession.Open(_enableMouse, alternateScreen: _fullScreen, hideCursor: true);
+        if (!_fullScreen)
+        {
+            // Console output written by others while the frame is live is printed above it.
+            _console = Console.Out;
+            Console.SetOut(new CapturedOutput(this, _console));
+        }
+
         var size = TerminalOutput.GetSize();
         Task<bool>? pendingInput = null;
         try
@@ -91,6 +100,15 @@ internal sealed class TerminalHost
             {
                 if (!_fullScreen)
                 {
+                    Console.SetOut(_console!);
+                    lock (_captured)
+                    {
+                        if (_captured.Length > 0 && _captured[^1] != '\n')
+                        {
+                            _captured.Append('\n');
+                        }
+                    }
+
                     Draw(TerminalOutput.GetSize(), resized: false);
                     if (_inlineRows > 0)
                     {
@@ -174,7 +192,18 @@ internal sealed class TerminalHost
             DrawInline(output, buffer);
         }
 
-        TerminalOutput.Write(output.ToString());
+        if (_console is { } console)
+        {
+            lock (console)
+            {
+                console.Write(output.ToString());
+                console.Flush();
+            }
+        }
+        else
+        {
+            TerminalOutput.Write(output.ToString());
+        }
     }
 
     /// <summary>Rewrites the rows that changed since the last frame (all of them after a resize).</summary>
@@ -207,6 +236,26 @@ internal sealed class TerminalHost
     /// </summary>
     private void DrawInline(StringBuilder output, CellBuffer buffer)
     {
+        string printed;
+        lock (_captured)
+        {
+            // Whole lines only: a line still being written waits for its end.
+            var end = _captured.ToString().LastIndexOf('\n') + 1;
+            printed = _captured.ToString(0, end);
+            _captured.Remove(0, end);
+        }
+
+        if (printed.Length > 0)
+        {
+            if (_inlineRows > 0)
+            {
+                output.Append('\r').Append(TerminalOutput.CursorUp(_inlineRows - 1)).Append(TerminalOutput.ClearToEndOfScreen);
+            }
+
+            output.Append(printed);
+            _inlineRows = 0;
+        }
+
         if (_inlineRows > 0)
         {
             output.Append('\r').Append(TerminalOutput.CursorUp(_inlineRows - 1));
@@ -242,5 +291,32 @@ internal sealed class TerminalHost
         }
 
         return true;
+    }
+
+    private void Capture(string? text)
+    {
+        if (string.IsNullOrEmpty(text))
+        {
+            return;
+        }
+
+        lock (_captured)
+        {
+            _captured.Append(text);
+        }
+
+        OnInvalidated(this, EventArgs.Empty);
+    }
+
+    /// <summary>Stands in for the console's writer while an inline frame is live.</summary>
+    private sealed class CapturedOutput(TerminalHost host, TextWriter inner) : TextWriter
+    {
+        public override Encoding Encoding => inner.Encoding;
+
+        public override void Write(char value) => host.Capture(value.ToString());
+
+        public override void Write(string? value) => host.Capture(value);
+
+        public override void Write(char[] buffer, int index, int count) => host.Capture(new string(buffer, index, count));
     }
 }
