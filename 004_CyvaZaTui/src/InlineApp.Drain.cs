@@ -53,8 +53,14 @@ public sealed partial class InlineApp
             if (await Task.WhenAny(ready, Task.Delay(150, ct)) == ready)
                 continue;
 
-            await ShowSpinnerAsync((DateTime.UtcNow - started_at).TotalSeconds, ct);
-            ClearSpinnerFrame();
+            try
+            {
+                await ShowSpinnerAsync((DateTime.UtcNow - started_at).TotalSeconds, ct);
+            }
+            finally
+            {
+                ClearSpinnerFrame();
+            }
         }
     }
 

@@ -1,0 +1,164 @@
+using System.Reflection;
+using System.Text;
+using System.Threading.Channels;
+using CyvaZa.Core.Agent;
+using CyvaZa.Core.Config;
+using CyvaZa.Core.Permissions;
+using CyvaZa.Core.Providers;
+using CyvaZa.Core.Tools;
+using CyvaZa.Stubs;
+using CyvaZa.Tests.Core;
+using CyvaZa.Tui;
+using Microsoft.Extensions.AI;
+using Microsoft.Extensions.Logging.Abstractions;
+using ZalviLor.Terminal;
+using ZalviLor.Terminal.UI.Geometry;
+using ZalviLor.Terminal.UI.Layout;
+using ZalviLor.Terminal.UI.Rendering;
+
+namespace CyvaZa.Tests.Tui;
+
+/// <summary>
+/// An agent loop over the stand-in model server (XML tool calls) with a TuiToolContext, and keys typed into
+/// the terminal stand-in's input (TerminalSession.InputSource), read by whichever live frame runs next.
+/// </summary>
+sealed class TuiRig : IDisposable
+{
+    static readonly Channel<TerminalInputEvent> Keys = Channel.CreateUnbounded<TerminalInputEvent>();
+    readonly ModelServer _server = ModelServer.Start(0);
+    readonly ChatClientFactory _factory;
+    public TempDir Dir { get; } = new();
+    public CancellationTokenSource Stop { get; } = new();
+    public AgentLoop Loop { get; }
+    public TuiToolContext Context { get; }
+
+    public TuiRig(PermissionMode mode, int context_window = 200_000)
+    {
+        TerminalSession.InputSource = Keys.Reader;
+        while (Keys.Reader.TryRead(out _)) { }
+        var providers = new Dictionary<string, ProviderConfig> { ["local"] = new() { Name = "local", Endpoint = $"http://127.0.0.1:{_server.Port}/v1" } };
+        _factory = new ChatClientFactory(providers, "local", NullLoggerFactory.Instance);
+        var registry = Core.Core.Registry();
+        var options = new AgentOptions { WorkingDirectory = Dir.Path, Model = "local/any", SystemPrompt = "SYS", ContextWindowTokens = context_window };
+        Loop = Core.Core.Loop(_factory.Create("local/any"), registry, Core.Core.Executor(registry), options, compaction: true);
+        Context = new TuiToolContext(Dir.Path, mode, new PermissionEvaluator());
+    }
+
+    public static void Type(string keys)
+    {
+        var decoder = new TerminalInputDecoder();
+        var events = new List<TerminalInputEvent>();
+        decoder.Decode(Encoding.UTF8.GetBytes(keys), events);
+        decoder.Flush(events);
+        events.ForEach(e => Keys.Writer.TryWrite(e));
+    }
+
+    public static async Task Until(Func<bool> condition)
+    {
+        for (var waited = 0; !condition(); waited += 20)
+        {
+            if (waited > 30_000) throw new TimeoutException();
+            await Task.Delay(20);
+        }
+    }
+
+    public static object? Field(object target, string name) =>
+        target.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance)!.GetValue(target);
+
+    public void Dispose()
+    {
+        Stop.Cancel();
+        _factory.Dispose();
+        _server.Dispose();
+        Dir.Dispose();
+    }
+}
+
+public class TuiTests
+{
+    [Fact]
+    public async Task Inline_turns_answer_the_permission_prompt_with_always_allow_and_a_question_with_typed_text()
+    {
+        using var rig = new TuiRig(PermissionMode.Default);
+        var app = new InlineApp(rig.Loop, rig.Context, "local/any", "s1", PermissionMode.Default);
+        var (saves, permissions, questions) = (0, 0, 0);
+        app.OnSessionSave += () => { saves++; return Task.CompletedTask; };
+        var ask_permission = rig.Context.OnPermissionRequest!;
+        rig.Context.OnPermissionRequest = (tool, display, patterns) => { var t = ask_permission(tool, display, patterns); permissions++; return t; };
+        var ask_user = rig.Context.OnAskUser!;
+        rig.Context.OnAskUser = question => { var t = ask_user(question); questions++; return t; };
+        var run = app.RunAsync(rig.Stop.Token);
+        const string bash = "call Bash {\"command\":\"echo hi >> log.txt\"}\r";
+
+        TuiRig.Type(bash);
+        await TuiRig.Until(() => permissions == 1 && TuiRig.Field(app, "_pending_permission") is null);
+        TuiRig.Type("\e[B\r"); // Down to "Always allow: Bash(echo hi >> log.txt)", Enter
+        await TuiRig.Until(() => saves == 1);
+        Assert.Equal("Tool results:\nBash: hi", rig.Loop.Messages[^1].Text);
+
+        TuiRig.Type(bash);
+        await TuiRig.Until(() => saves == 2);
+        Assert.Equal(1, permissions);
+        Assert.Equal("hi\nhi\n", File.ReadAllText(rig.Dir.File("log.txt")));
+
+        TuiRig.Type("call AskUserQuestion {\"question\":\"Color?\"}\r");
+        await TuiRig.Until(() => questions == 1 && TuiRig.Field(app, "_pending_question") is null);
+        TuiRig.Type("blue\r");
+        await TuiRig.Until(() => saves == 3);
+        Assert.Equal("Tool results:\nAskUserQuestion: User responded: blue", rig.Loop.Messages[^1].Text);
+
+        rig.Stop.Cancel();
+        await run.WaitAsync(TimeSpan.FromSeconds(10));
+    }
+
+    [Fact]
+    public async Task Inline_compact_command_summarises_older_messages_through_the_model()
+    {
+        using var rig = new TuiRig(PermissionMode.Default, context_window: 1000);
+        rig.Loop.LoadMessages([new(ChatRole.System, "SYS"),
+            .. Enumerable.Range(0, 14).Select(i => new ChatMessage(i % 2 == 0 ? ChatRole.User : ChatRole.Assistant, $"turn {i} " + new string('m', 300)))]);
+        var run = new InlineApp(rig.Loop, rig.Context, "local/any", "s1", PermissionMode.Default).RunAsync(rig.Stop.Token);
+
+        TuiRig.Type("/compact\r");
+        await TuiRig.Until(() => rig.Loop.Messages.Count < 15);
+        rig.Stop.Cancel();
+        await run.WaitAsync(TimeSpan.FromSeconds(10));
+
+        var messages = rig.Loop.Messages;
+        foreach (var m in messages) Console.Error.WriteLine($"MSG {m.Role}: {m.Text[..Math.Min(60, m.Text.Length)]}");
+        Assert.Equal(12, messages.Count);
+        Assert.Equal("SYS", messages[0].Text);
+        Assert.StartsWith("[Conversation compacted. Summary of prior conversation:]\n\nSummary of 4 earlier messages:\n- user: turn 0 mmm", messages[1].Text);
+        Assert.StartsWith("turn 4 ", messages[2].Text);
+    }
+
+    [Fact]
+    public async Task Fullscreen_turn_writes_prompt_tool_calls_question_answer_and_streamed_reply_into_the_chat_view()
+    {
+        using var rig = new TuiRig(PermissionMode.Auto);
+        rig.Dir.File("a.txt", "hello");
+        var app = new TuiApp(rig.Loop, rig.Context, "local/any", "s1", PermissionMode.Auto);
+        var saved = false;
+        app.OnSessionSave += () => { saved = true; return Task.CompletedTask; };
+        var submit = typeof(TuiApp).GetMethod("Submit", BindingFlags.NonPublic | BindingFlags.Instance)!;
+
+        submit.Invoke(app, ["call Read {\"file_path\":\"a.txt\"}\ncall AskUserQuestion {\"question\":\"Color?\"}"]);
+        await TuiRig.Until(() => TuiRig.Field(app, "_question_tcs") is not null);
+        submit.Invoke(app, ["  blue "]);
+        await (Task)TuiRig.Field(app, "_agent_task")!;
+
+        var log = ((CyvaZa.Tui.Views.ChatView)TuiRig.Field(app, "_chat")!).Log;
+        log.Measure(new LayoutConstraints(0, 80, 0, 40));
+        log.Arrange(new Rectangle(0, 0, 80, 40));
+        var buffer = new CellBuffer(80, 40);
+        log.Render(buffer);
+        var rows = Enumerable.Range(0, 40).Select(y => string.Concat(Enumerable.Range(0, 79).Select(x => buffer[x, y].Rune)).TrimEnd()).Where(r => r.Length > 0).ToList();
+        foreach (var r in rows) Console.Error.WriteLine("ROW " + r);
+        Assert.Equal([
+            "> call Read {\"file_path\":\"a.txt\"}", "  call AskUserQuestion {\"question\":\"Color?\"}",
+            "● Read(a.txt) …", "● Read(a.txt)", "  ⎿  1  hello",
+            "● AskUserQuestion …", "Color?", "> blue", "● AskUserQuestion",
+            "● Tool results:", "│ Read: 1  hello", "│ AskUserQuestion: User responded: blue"], rows);
+        Assert.True(saved);
+    }
+}
