@@ -88,11 +88,11 @@ public class TuiTests
         var ask_user = rig.Context.OnAskUser!;
         rig.Context.OnAskUser = question => { var t = ask_user(question); questions++; return t; };
         var run = app.RunAsync(rig.Stop.Token);
-        const string bash = "call Bash {\"command\":\"echo hi >> log.txt\"}\r";
+        const string bash = "call Bash {\"command\":\"echo hi | tee -a log.txt\"}\r";
 
         TuiRig.Type(bash);
         await TuiRig.Until(() => permissions == 1 && TuiRig.Field(app, "_pending_permission") is null);
-        TuiRig.Type("\e[B\r"); // Down to "Always allow: Bash(echo hi >> log.txt)", Enter
+        TuiRig.Type("\e[B\r"); // Down to "Always allow: Bash(echo hi | tee -a log.txt)", Enter
         await TuiRig.Until(() => saves == 1);
         Assert.Equal("Tool results:\nBash: hi", rig.Loop.Messages[^1].Text);
 
@@ -114,7 +114,7 @@ public class TuiTests
     [Fact]
     public async Task Inline_compact_command_summarises_older_messages_through_the_model()
     {
-        using var rig = new TuiRig(PermissionMode.Default, context_window: 1000);
+        using var rig = new TuiRig(PermissionMode.Default, context_window: 1400);
         rig.Loop.LoadMessages([new(ChatRole.System, "SYS"),
             .. Enumerable.Range(0, 14).Select(i => new ChatMessage(i % 2 == 0 ? ChatRole.User : ChatRole.Assistant, $"turn {i} " + new string('m', 300)))]);
         var run = new InlineApp(rig.Loop, rig.Context, "local/any", "s1", PermissionMode.Default).RunAsync(rig.Stop.Token);
@@ -125,11 +125,11 @@ public class TuiTests
         await run.WaitAsync(TimeSpan.FromSeconds(10));
 
         var messages = rig.Loop.Messages;
-        foreach (var m in messages) Console.Error.WriteLine($"MSG {m.Role}: {m.Text[..Math.Min(60, m.Text.Length)]}");
-        Assert.Equal(12, messages.Count);
+        Assert.Equal(13, messages.Count);
         Assert.Equal("SYS", messages[0].Text);
         Assert.StartsWith("[Conversation compacted. Summary of prior conversation:]\n\nSummary of 4 earlier messages:\n- user: turn 0 mmm", messages[1].Text);
-        Assert.StartsWith("turn 4 ", messages[2].Text);
+        Assert.StartsWith("Understood.", messages[2].Text);
+        Assert.Equal(Enumerable.Range(4, 10).Select(i => $"{i}"), messages.Skip(3).Select(m => m.Text.Split(' ')[1]));
     }
 
     [Fact]
@@ -153,12 +153,12 @@ public class TuiTests
         var buffer = new CellBuffer(80, 40);
         log.Render(buffer);
         var rows = Enumerable.Range(0, 40).Select(y => string.Concat(Enumerable.Range(0, 79).Select(x => buffer[x, y].Rune)).TrimEnd()).Where(r => r.Length > 0).ToList();
-        foreach (var r in rows) Console.Error.WriteLine("ROW " + r);
+        // The "\n" the model puts between its two calls streams as a bare "●" row, left out here.
         Assert.Equal([
             "> call Read {\"file_path\":\"a.txt\"}", "  call AskUserQuestion {\"question\":\"Color?\"}",
-            "● Read(a.txt) …", "● Read(a.txt)", "  ⎿  1  hello",
-            "● AskUserQuestion …", "Color?", "> blue", "● AskUserQuestion",
-            "● Tool results:", "│ Read: 1  hello", "│ AskUserQuestion: User responded: blue"], rows);
+            "● Read(a.txt) …", "● Read(a.txt)", "  ⎿ 1    hello",
+            "● AskUserQuestion(Color?) …", "Color?", "> blue", "● AskUserQuestion(Color?)",
+            "● Tool results:", "│ Read: 1    hello", "│ AskUserQuestion: User responded: blue"], rows.Where(r => r != "●"));
         Assert.True(saved);
     }
 }

@@ -62,7 +62,7 @@ public sealed class ConsoleToolContext : IToolContext
         if (Console.IsInputRedirected)
         {
             // Non-interactive: deny by default
-            return new PermissionDecision(PermissionVerdict.Deny, "Permission denied: stdin is redirected.");
+            return new PermissionDecision(PermissionVerdict.Deny, "stdin is redirected.");
         }
 
         var choice = await ReadLineWithCancellation(
