@@ -214,7 +214,7 @@ public sealed class TerminalInputDecoder
         if ((code & 64) != 0)
         {
             kind = TerminalInputKind.MouseWheel;
-            wheel = (code & 1) == 0 ? -1 : 1;
+            wheel = (code & 1) == 0 ? 1 : -1;
         }
         else if ((code & 32) != 0)
         {

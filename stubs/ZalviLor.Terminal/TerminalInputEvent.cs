@@ -20,7 +20,7 @@ public enum TerminalInputKind
     /// <summary>The mouse moved (with or without a button held).</summary>
     MouseMove,
 
-    /// <summary>The wheel turned; <see cref="TerminalInputEvent.WheelDelta"/> is -1 (up) or 1 (down).</summary>
+    /// <summary>The wheel turned; <see cref="TerminalInputEvent.WheelDelta"/> is 1 (up) or -1 (down).</summary>
     MouseWheel,
 }
 

@@ -95,7 +95,7 @@ public class LogControlTests
 
         // Scrolled up, the view stays put while lines arrive; End rejoins the tail.
         router.RouteKey(TerminalInputEvent.ForKey(TerminalKey.UpArrow));
-        router.RoutePointer(new TerminalInputEvent(TerminalInputKind.MouseWheel, WheelDelta: -1), 0, 0);
+        router.RoutePointer(new TerminalInputEvent(TerminalInputKind.MouseWheel, WheelDelta: 1), 0, 0);
         log.AppendMarkupLine("line 10");
         Assert.Equal(["line 3", "line 4", "line 5"], Draw(log, 10, 3).Select(r => r[..6]));
 

@@ -213,7 +213,7 @@ public sealed partial class LogControl : Visual
     {
         if (e.WheelDelta != 0)
         {
-            ScrollBy(e.WheelDelta * WheelStep);
+            ScrollBy(-e.WheelDelta * WheelStep);
             e.Handled = true;
         }
     }

@@ -14,7 +14,7 @@ public sealed class PointerEventArgs : RoutedEventArgs
     /// <summary>Gets the row of the pointer, relative to the UI's origin.</summary>
     public int UiY { get; init; }
 
-    /// <summary>Gets the wheel steps: negative scrolls up, positive down.</summary>
+    /// <summary>Gets the wheel steps: positive scrolls up, negative down.</summary>
     public int WheelDelta { get; init; }
 
     /// <summary>Gets the modifiers held.</summary>
