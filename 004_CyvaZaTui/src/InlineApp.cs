@@ -638,6 +638,12 @@ public sealed partial class InlineApp
         _current_mode = mode;
         _agent_loop.CurrentPermissionMode = mode;
         _agent_loop.IsPlanMode = mode == PermissionMode.Plan;
+        // The tool context evaluates permissions, so it gets the mode too.
+        if (_tool_context is TuiToolContext tui_context)
+        {
+            tui_context.CurrentPermissionMode = mode;
+            tui_context.IsPlanMode = mode == PermissionMode.Plan;
+        }
     }
 
     internal static string FormatMode(PermissionMode mode) => mode switch
