@@ -151,20 +151,7 @@ public sealed partial class InlineApp
         bool should_stop = false;
         bool cancelled = false;
 
-        var editor = new PromptEditor(new State<string>(string.Empty))
-            .PromptMarkup("[#ec4899]> [/]")
-            .ContinuationPromptMarkup("[#64748b]  [/]")
-            .LineMode(PromptEditorLineMode.MultiLine)
-            .EnterMode(PromptEditorEnterMode.SubmitOnEnter)
-            .EscapeBehavior(PromptEditorEscapeBehavior.ClearOrCancel)
-            .MaxHeight(10)
-            .History(_prompt_history)
-            .Placeholder("Ask anything")
-            .CompletionPresentation(PromptEditorCompletionPresentation.Inline)
-            .EnableGhostCompletion()
-            .CompletionHandler(new CombinedCompletionHandler(_tool_context.WorkingDirectory).Handle)
-            .Highlighter(InputHighlighter.Highlight)
-            .AutoFocus();
+        var editor = ConfigurePromptEditor(new PromptEditor(new State<string>(string.Empty)), _prompt_history, _tool_context.WorkingDirectory);
 
         // Accepting stops the live loop; the stop predicate below polls should_stop.
         editor.Accepted((_, e) =>
@@ -208,7 +195,7 @@ public sealed partial class InlineApp
 
         var mode_text = FormatMode(_current_mode);
         var mode_color = _current_mode == PermissionMode.Plan ? "#0ea5e9" : "#ec4899";
-        var status_markup = new Markup($"[bold {mode_color}]{InlineOutputWriter.EscapeMarkup(mode_text)}[/] [#64748b]·[/] [#64748b]{InlineOutputWriter.EscapeMarkup(_model)}[/] [#64748b]·[/] {FormatCost()}  [#64748b]⇧Tab mode  ^C^C exit  / commands  ! shell[/]");
+        var status_markup = new Markup($"[bold {mode_color}]{InlineOutputWriter.EscapeMarkup(mode_text)}[/] [#64748b]·[/] [#64748b]{InlineOutputWriter.EscapeMarkup(_model)}[/] [#64748b]·[/] {FormatCost(_cost_tracker)}  [#64748b]⇧Tab mode  ^C^C exit  / commands  ! shell[/]");
 
         var prompt_stack = new VStack(
             new Rule(),
@@ -244,6 +231,27 @@ public sealed partial class InlineApp
 
         return accepted_text;
     }
+
+    /// <summary>
+    /// The prompt editor's settings, shared with the fullscreen app: markup prompts, multi-line
+    /// input submitted on Enter, history, ghost completion of slash commands and @file
+    /// references, and input highlighting.
+    /// </summary>
+    internal static PromptEditor ConfigurePromptEditor(PromptEditor editor, PromptEditorHistory history, string working_directory) =>
+        editor
+            .PromptMarkup("[#ec4899]> [/]")
+            .ContinuationPromptMarkup("[#64748b]  [/]")
+            .LineMode(PromptEditorLineMode.MultiLine)
+            .EnterMode(PromptEditorEnterMode.SubmitOnEnter)
+            .EscapeBehavior(PromptEditorEscapeBehavior.ClearOrCancel)
+            .MaxHeight(10)
+            .History(history)
+            .Placeholder("Ask anything")
+            .CompletionPresentation(PromptEditorCompletionPresentation.Inline)
+            .EnableGhostCompletion()
+            .CompletionHandler(new CombinedCompletionHandler(working_directory).Handle)
+            .Highlighter(InputHighlighter.Highlight)
+            .AutoFocus();
 
     /// <summary>
     /// Events are dropped while no agent run owns a channel, for example progress messages between
@@ -659,8 +667,8 @@ public sealed partial class InlineApp
     /// The '$' before the opening brace is a literal dollar sign, for example "$1.23". The figure
     /// is rounded to cents.
     /// </summary>
-    private string FormatCost() => _cost_tracker is not null
-        ? $"[bold]${_cost_tracker.TotalCostUsd:F2}[/]"
+    internal static string FormatCost(CostTrackingChatClient? cost_tracker) => cost_tracker is not null
+        ? $"[bold]${cost_tracker.TotalCostUsd:F2}[/]"
         : "[#64748b]$0.00[/]";
 
     private void UpdateCostDisplay()

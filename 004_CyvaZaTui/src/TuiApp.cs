@@ -3,7 +3,6 @@ using CyvaZa.Core.Permissions;
 using CyvaZa.Core.Providers.Middleware;
 using CyvaZa.Core.Session;
 using CyvaZa.Core.Tools;
-using CyvaZa.Tui.Completion;
 using CyvaZa.Tui.Views;
 using Microsoft.Extensions.AI;
 using ZalviLor.Terminal.UI;
@@ -80,20 +79,7 @@ public sealed class TuiApp
     /// </summary>
     public async Task RunAsync(CancellationToken cancellation_token)
     {
-        var editor = new InputEditor(_input, this)
-            .PromptMarkup("[#ec4899]> [/]")
-            .ContinuationPromptMarkup("[#64748b]  [/]")
-            .LineMode(PromptEditorLineMode.MultiLine)
-            .EnterMode(PromptEditorEnterMode.SubmitOnEnter)
-            .EscapeBehavior(PromptEditorEscapeBehavior.ClearOrCancel)
-            .MaxHeight(10)
-            .History(_prompt_history)
-            .Placeholder("Ask anything")
-            .CompletionPresentation(PromptEditorCompletionPresentation.Inline)
-            .EnableGhostCompletion()
-            .CompletionHandler(new CombinedCompletionHandler(_tool_context.WorkingDirectory).Handle)
-            .Highlighter(InputHighlighter.Highlight)
-            .AutoFocus();
+        var editor = InlineApp.ConfigurePromptEditor(new InputEditor(_input, this), _prompt_history, _tool_context.WorkingDirectory);
         editor.Accepted((_, e) =>
         {
             _input.Value = string.Empty;
@@ -106,7 +92,7 @@ public sealed class TuiApp
             _ = _status_version.Value;
             var mode_color = _current_mode == PermissionMode.Plan ? "#0ea5e9" : "#ec4899";
             var busy = _agent_task.IsCompleted ? "" : "[#f59e0b]working…[/] [#64748b]·[/] ";
-            return $"{busy}[bold {mode_color}]{InlineOutputWriter.EscapeMarkup(InlineApp.FormatMode(_current_mode))}[/] [#64748b]·[/] [#64748b]{InlineOutputWriter.EscapeMarkup(_model)}[/] [#64748b]·[/] {FormatCost()}  [#64748b]⇧Tab mode  ^C^C exit  ^O expand  / commands  ! shell[/]";
+            return $"{busy}[bold {mode_color}]{InlineOutputWriter.EscapeMarkup(InlineApp.FormatMode(_current_mode))}[/] [#64748b]·[/] [#64748b]{InlineOutputWriter.EscapeMarkup(_model)}[/] [#64748b]·[/] {InlineApp.FormatCost(_cost_tracker)}  [#64748b]⇧Tab mode  ^C^C exit  ^O expand  / commands  ! shell[/]";
         });
 
         var root = new DockLayout(new ZStack(_chat.Log, _overlay.Visual))
@@ -433,10 +419,6 @@ public sealed class TuiApp
         }
         _status_version.Value++;
     }
-
-    private string FormatCost() => _cost_tracker is not null
-        ? $"[bold]${_cost_tracker.TotalCostUsd:F2}[/]"
-        : "[#64748b]$0.00[/]";
 
     /// <summary>
     /// The prompt editor, with the overlay and popup keys taken before its own handling and the
