@@ -35,14 +35,7 @@ internal sealed class PropertyModel
     /// <summary>Modifiers of the partial definition (without <c>partial</c>), or "public" for fields.</summary>
     public string Modifiers = "public";
 
-    public string? GetterModifiers;
-
-    public string? SetterModifiers;
-
-    /// <summary>"set", "init" or null when the definition has no setter.</summary>
-    public string? SetterKeyword = "set";
-
-    /// <summary>Accessibility keyword for BindX.</summary>
+    /// <summary>Accessibility keyword for BindX: "public", else "internal".</summary>
     public string Accessibility = "public";
 
     public bool IsPublic;
@@ -60,16 +53,6 @@ internal sealed class PropertyModel
 }
 
 /// <summary>
-/// A get-only <c>[Bindable]</c> collection property: only fluent setters.
-/// </summary>
-internal sealed class CollectionModel
-{
-    public string Name = "";
-
-    public string ElementType = "";
-}
-
-/// <summary>
 /// A <c>[RoutedEvent]</c> method <c>OnE(TArgs e)</c>.
 /// </summary>
 internal sealed class EventModel
@@ -84,46 +67,21 @@ internal sealed class EventModel
 }
 
 /// <summary>
-/// A containing type of a nested bindable type.
-/// </summary>
-internal sealed class ContainerModel
-{
-    public string Keyword = "class";
-
-    public string Name = "";
-}
-
-/// <summary>
-/// Everything written for one type.
+/// Everything written for one type: a non-generic, top-level <c>Visual</c> class.
 /// </summary>
 internal sealed class TypeModel
 {
     public string Namespace = "";
 
-    /// <summary>Name with type parameters, e.g. <c>ListBox&lt;T&gt;</c>.</summary>
-    public string NameWithTypeParameters = "";
+    public string Name = "";
 
-    /// <summary>Fully qualified, e.g. <c>global::NS.ListBox&lt;T&gt;</c>.</summary>
+    /// <summary>Fully qualified, e.g. <c>global::NS.Button</c>.</summary>
     public string FullName = "";
 
-    /// <summary>Type parameter list for a generic method, e.g. <c>&lt;T&gt;</c>, or empty.</summary>
-    public string TypeParameters = "";
-
-    /// <summary>Constraint clauses with a leading space, or empty.</summary>
-    public string Constraints = "";
-
-    public string Keyword = "class";
-
-    /// <summary>File-name safe name, e.g. <c>ListBox_T</c>.</summary>
+    /// <summary>File-name safe name, e.g. <c>NS_Button</c>.</summary>
     public string FileName = "";
 
-    public bool IsGeneric;
-
     public bool IsSealed;
-
-    public bool IsVisual;
-
-    public List<ContainerModel> Containers = new();
 
     /// <summary>Fully qualified base type whose <c>IBindings</c> this type's one extends, if any.</summary>
     public string? BindingsBase;
@@ -131,11 +89,7 @@ internal sealed class TypeModel
     /// <summary>Fully qualified base type whose <c>Accessor</c> this type's one extends, if any.</summary>
     public string? AccessorBase;
 
-    public bool BindingIsValueType = true;
-
     public List<PropertyModel> Properties = new();
-
-    public List<CollectionModel> Collections = new();
 
     public List<EventModel> Events = new();
 

@@ -1,7 +1,5 @@
-using System.Collections.Generic;
 using System.Collections.Immutable;
 using System.Linq;
-using System.Text;
 using System.Threading;
 using Microsoft.CodeAnalysis;
 using Microsoft.CodeAnalysis.CSharp;
@@ -16,10 +14,6 @@ internal static class TypeModelBuilder
 {
     private static readonly SymbolDisplayFormat FullFormat = SymbolDisplayFormat.FullyQualifiedFormat
         .AddMiscellaneousOptions(SymbolDisplayMiscellaneousOptions.IncludeNullableReferenceTypeModifier);
-
-    private static readonly SymbolDisplayFormat NameFormat = new SymbolDisplayFormat(
-        typeQualificationStyle: SymbolDisplayTypeQualificationStyle.NameOnly,
-        genericsOptions: SymbolDisplayGenericsOptions.IncludeTypeParameters);
 
     /// <summary>
     /// Builds the files of the type holding <paramref name="target"/>, or null unless the target is the type's
@@ -95,41 +89,11 @@ internal static class TypeModelBuilder
         var model = new TypeModel
         {
             Namespace = type.ContainingNamespace.IsGlobalNamespace ? "" : type.ContainingNamespace.ToDisplayString(),
-            NameWithTypeParameters = type.ToDisplayString(NameFormat),
+            Name = type.Name,
             FullName = type.ToDisplayString(FullFormat),
-            Keyword = type.IsRecord ? "record" : type.TypeKind == TypeKind.Struct ? "struct" : "class",
-            IsGeneric = type.TypeParameters.Length > 0,
             IsSealed = type.IsSealed,
-            IsVisual = InheritsFrom(type, BindingsGenerator.RuntimeNamespace + ".Visual"),
         };
-
-        var binding = compilation.GetTypeByMetadataName(BindingsGenerator.RuntimeNamespace + ".Binding`1");
-        model.BindingIsValueType = binding is null || binding.IsValueType;
-
-        if (model.IsGeneric)
-        {
-            model.TypeParameters = "<" + string.Join(", ", type.TypeParameters.Select(p => p.Name)) + ">";
-            model.Constraints = BuildConstraints(type.TypeParameters);
-        }
-
-        for (var container = type.ContainingType; container is not null; container = container.ContainingType)
-        {
-            model.Containers.Insert(0, new ContainerModel
-            {
-                Keyword = container.IsRecord ? "record" : container.TypeKind == TypeKind.Struct ? "struct" : "class",
-                Name = container.ToDisplayString(NameFormat),
-            });
-        }
-
-        var fileName = new StringBuilder();
-        fileName.Append(model.Namespace.Replace('.', '_'));
-        foreach (var container in model.Containers)
-        {
-            fileName.Append('_').Append(Sanitize(container.Name));
-        }
-
-        fileName.Append('_').Append(Sanitize(model.NameWithTypeParameters));
-        model.FileName = fileName.ToString().TrimStart('_');
+        model.FileName = (model.Namespace.Replace('.', '_') + "_" + type.Name).TrimStart('_');
 
         foreach (var member in type.GetMembers())
         {
@@ -148,20 +112,10 @@ internal static class TypeModelBuilder
             {
                 AddProperty(model, type, field.Type, PropertyNameFromField(field.Name), field.Name, fromField: true, null);
             }
-            else if (member is IPropertySymbol property)
+            else if (member is IPropertySymbol { IsPartialDefinition: true, PartialImplementationPart: null } property)
             {
-                if (property.IsPartialDefinition)
-                {
-                    // A partial property whose implementation already stands in source is left alone.
-                    if (property.PartialImplementationPart is null)
-                    {
-                        AddProperty(model, type, property.Type, property.Name, "_" + Camel(property.Name), fromField: false, property);
-                    }
-                }
-                else if (property.SetMethod is null && GetElementType(property.Type) is { } element)
-                {
-                    model.Collections.Add(new CollectionModel { Name = property.Name, ElementType = element.ToDisplayString(FullFormat) });
-                }
+                // A partial property whose implementation already stands in source is left alone.
+                AddProperty(model, type, property.Type, property.Name, "_" + Camel(property.Name), fromField: false, property);
             }
         }
 
@@ -171,10 +125,8 @@ internal static class TypeModelBuilder
             model.AccessorBase = FindBase(type.BaseType, "Accessor");
         }
 
-        var extensionsName = type.Name + (model.IsGeneric ? "_" + string.Join("_", type.TypeParameters.Select(p => p.Name)) : "") + "Extensions";
-        var extensionsMetadataName = model.Namespace.Length == 0 ? extensionsName : model.Namespace + "." + extensionsName;
-        if (compilation.Assembly.GetTypeByMetadataName(extensionsMetadataName) is null
-            && compilation.GetTypeByMetadataName(extensionsMetadataName) is null)
+        var extensionsName = type.Name + "Extensions";
+        if (compilation.GetTypeByMetadataName(model.Namespace.Length == 0 ? extensionsName : model.Namespace + "." + extensionsName) is null)
         {
             model.ExtensionsName = extensionsName;
         }
@@ -185,12 +137,10 @@ internal static class TypeModelBuilder
             files.Add(new GeneratedFile(model.FileName + ".g.cs", Emitter.EmitType(model)));
         }
 
-        if (model.ExtensionsName is not null
-            && (model.HasBindings || model.Collections.Count > 0 || model.Events.Count > 0))
+        if (model.ExtensionsName is not null && (model.HasBindings || model.Events.Count > 0))
         {
-            var accessibility = IsEffectivelyPublic(type) ? "public" : "internal";
             var hint = (model.Namespace.Length == 0 ? "" : model.Namespace.Replace('.', '_') + "_") + model.ExtensionsName + ".generated.cs";
-            files.Add(new GeneratedFile(hint, Emitter.EmitExtensions(model, accessibility)));
+            files.Add(new GeneratedFile(hint, Emitter.EmitExtensions(model)));
         }
 
         return new GeneratedFiles(files.ToImmutable());
@@ -223,30 +173,9 @@ internal static class TypeModelBuilder
         else
         {
             p.IsPublic = property.DeclaredAccessibility == Accessibility.Public;
-            p.Accessibility = AccessibilityKeyword(property.DeclaredAccessibility);
-            p.SetterKeyword = null;
-            if (property.DeclaringSyntaxReferences.FirstOrDefault()?.GetSyntax() is PropertyDeclarationSyntax syntax)
-            {
-                p.Modifiers = string.Join(" ", syntax.Modifiers.Where(m => !m.IsKind(SyntaxKind.PartialKeyword)).Select(m => m.Text));
-                foreach (var accessor in syntax.AccessorList?.Accessors ?? default)
-                {
-                    var modifiers = accessor.Modifiers.Count == 0 ? null : string.Join(" ", accessor.Modifiers.Select(m => m.Text));
-                    if (accessor.IsKind(SyntaxKind.GetAccessorDeclaration))
-                    {
-                        p.GetterModifiers = modifiers;
-                    }
-                    else if (accessor.IsKind(SyntaxKind.SetAccessorDeclaration) || accessor.IsKind(SyntaxKind.InitAccessorDeclaration))
-                    {
-                        p.SetterModifiers = modifiers;
-                        p.SetterKeyword = accessor.Keyword.Text;
-                    }
-                }
-            }
-            else
-            {
-                p.Modifiers = p.Accessibility;
-                p.SetterKeyword = property.SetMethod is null ? null : "set";
-            }
+            p.Accessibility = p.IsPublic ? "public" : "internal";
+            var syntax = (PropertyDeclarationSyntax)property.DeclaringSyntaxReferences[0].GetSyntax();
+            p.Modifiers = string.Join(" ", syntax.Modifiers.Where(m => !m.IsKind(SyntaxKind.PartialKeyword)).Select(m => m.Text));
         }
 
         model.Properties.Add(p);
@@ -261,20 +190,9 @@ internal static class TypeModelBuilder
 
         var strategy = "global::" + BindingsGenerator.RuntimeNamespace + ".RoutingStrategy.Bubble";
         var attribute = method.GetAttributes().First(a => a.AttributeClass?.ToDisplayString() == BindingsGenerator.RoutedEventAttributeName);
-        var constant = attribute.ConstructorArguments.Length > 0 ? attribute.ConstructorArguments[0] : default;
-        foreach (var named in attribute.NamedArguments)
+        if (attribute.ConstructorArguments.FirstOrDefault() is { Type: { } enumType, Value: { } value })
         {
-            if (named.Key == "RoutingStrategy")
-            {
-                constant = named.Value;
-            }
-        }
-
-        if (constant.Type is INamedTypeSymbol enumType && constant.Value is not null)
-        {
-            var enumName = enumType.ToDisplayString(FullFormat);
-            var field = enumType.GetMembers().OfType<IFieldSymbol>().FirstOrDefault(f => f.HasConstantValue && Equals(f.ConstantValue, constant.Value));
-            strategy = field is not null ? enumName + "." + field.Name : "(" + enumName + ")" + constant.Value;
+            strategy = enumType.ToDisplayString(FullFormat) + "." + enumType.GetMembers().OfType<IFieldSymbol>().First(f => Equals(f.ConstantValue, value)).Name;
         }
 
         model.Events.Add(new EventModel
@@ -355,99 +273,6 @@ internal static class TypeModelBuilder
         return false;
     }
 
-    private static ITypeSymbol? GetElementType(ITypeSymbol type)
-    {
-        if (type.SpecialType == SpecialType.System_String)
-        {
-            return null;
-        }
-
-        foreach (var candidate in new[] { type }.Concat(type.AllInterfaces))
-        {
-            if (candidate is INamedTypeSymbol { TypeArguments.Length: 1 } named
-                && named.OriginalDefinition.SpecialType == SpecialType.System_Collections_Generic_IEnumerable_T)
-            {
-                return named.TypeArguments[0];
-            }
-        }
-
-        return null;
-    }
-
-    private static bool InheritsFrom(INamedTypeSymbol type, string fullName)
-    {
-        for (INamedTypeSymbol? t = type; t is not null; t = t.BaseType)
-        {
-            if (t.OriginalDefinition.ToDisplayString() == fullName)
-            {
-                return true;
-            }
-        }
-
-        return false;
-    }
-
-    private static bool IsEffectivelyPublic(INamedTypeSymbol type)
-    {
-        for (INamedTypeSymbol? t = type; t is not null; t = t.ContainingType)
-        {
-            if (t.DeclaredAccessibility != Accessibility.Public)
-            {
-                return false;
-            }
-        }
-
-        return true;
-    }
-
-    private static string BuildConstraints(ImmutableArray<ITypeParameterSymbol> parameters)
-    {
-        var sb = new StringBuilder();
-        foreach (var p in parameters)
-        {
-            var parts = new List<string>();
-            if (p.HasReferenceTypeConstraint)
-            {
-                parts.Add(p.ReferenceTypeConstraintNullableAnnotation == NullableAnnotation.Annotated ? "class?" : "class");
-            }
-            else if (p.HasUnmanagedTypeConstraint)
-            {
-                parts.Add("unmanaged");
-            }
-            else if (p.HasValueTypeConstraint)
-            {
-                parts.Add("struct");
-            }
-            else if (p.HasNotNullConstraint)
-            {
-                parts.Add("notnull");
-            }
-
-            parts.AddRange(p.ConstraintTypes.Select(t => t.ToDisplayString(FullFormat)));
-            if (p.HasConstructorConstraint)
-            {
-                parts.Add("new()");
-            }
-
-            if (parts.Count > 0)
-            {
-                sb.Append(" where ").Append(p.Name).Append(" : ").Append(string.Join(", ", parts));
-            }
-        }
-
-        return sb.ToString();
-    }
-
-    private static string AccessibilityKeyword(Accessibility accessibility) => accessibility switch
-    {
-        Accessibility.Public => "public",
-        Accessibility.Internal => "internal",
-        Accessibility.Protected => "protected",
-        Accessibility.ProtectedOrInternal => "protected internal",
-        Accessibility.ProtectedAndInternal => "private protected",
-        _ => "private",
-    };
-
     private static string PropertyNameFromField(string fieldName)
     {
         var trimmed = fieldName.TrimStart('_');
@@ -461,15 +286,4 @@ internal static class TypeModelBuilder
 
     internal static string Camel(string name)
         => name.Length == 0 ? name : char.ToLowerInvariant(name[0]) + name.Substring(1);
-
-    private static string Sanitize(string name)
-    {
-        var sb = new StringBuilder();
-        foreach (var c in name)
-        {
-            sb.Append(char.IsLetterOrDigit(c) ? c : c == '>' || c == ' ' ? '\0' : '_');
-        }
-
-        return sb.ToString().Replace("\0", "");
-    }
 }

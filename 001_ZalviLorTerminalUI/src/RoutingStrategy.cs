@@ -8,9 +8,6 @@ public enum RoutingStrategy
     /// <summary>From the source up through its ancestors.</summary>
     Bubble,
 
-    /// <summary>From the root down to the source.</summary>
-    Tunnel,
-
     /// <summary>To the source only.</summary>
     Direct,
 }
@@ -22,9 +19,6 @@ public enum RoutingPhase
 {
     /// <summary>Not being routed.</summary>
     None,
-
-    /// <summary>On the way down from the root.</summary>
-    Tunnel,
 
     /// <summary>At the source of a direct event.</summary>
     Direct,

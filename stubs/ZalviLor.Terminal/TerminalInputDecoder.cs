@@ -225,13 +225,7 @@ public sealed class TerminalInputDecoder
             kind = pressed ? TerminalInputKind.MouseDown : TerminalInputKind.MouseUp;
         }
 
-        var button = (code & 64) != 0 ? TerminalMouseButton.None : (code & 3) switch
-        {
-            0 => TerminalMouseButton.Left,
-            1 => TerminalMouseButton.Middle,
-            2 => TerminalMouseButton.Right,
-            _ => TerminalMouseButton.None,
-        };
+        var button = (code & (64 | 3)) == 0 ? TerminalMouseButton.Left : TerminalMouseButton.None;
         events.Add(new TerminalInputEvent(kind, Modifiers: mods, Button: button, X: x - 1, Y: y - 1, WheelDelta: wheel));
     }
 
@@ -255,33 +249,16 @@ public sealed class TerminalInputDecoder
         (byte)'H' => TerminalKey.Home,
         (byte)'F' => TerminalKey.End,
         (byte)'M' => TerminalKey.Enter,
-        (byte)'P' => TerminalKey.F1,
-        (byte)'Q' => TerminalKey.F2,
-        (byte)'R' => TerminalKey.F3,
-        (byte)'S' => TerminalKey.F4,
         _ => TerminalKey.None,
     };
 
     private static TerminalKey TildeKey(int code) => code switch
     {
         1 or 7 => TerminalKey.Home,
-        2 => TerminalKey.Insert,
         3 => TerminalKey.Delete,
         4 or 8 => TerminalKey.End,
         5 => TerminalKey.PageUp,
         6 => TerminalKey.PageDown,
-        11 => TerminalKey.F1,
-        12 => TerminalKey.F2,
-        13 => TerminalKey.F3,
-        14 => TerminalKey.F4,
-        15 => TerminalKey.F5,
-        17 => TerminalKey.F6,
-        18 => TerminalKey.F7,
-        19 => TerminalKey.F8,
-        20 => TerminalKey.F9,
-        21 => TerminalKey.F10,
-        23 => TerminalKey.F11,
-        24 => TerminalKey.F12,
         _ => TerminalKey.None,
     };
 }

@@ -26,7 +26,7 @@ public sealed class TerminalSession : IDisposable
     private volatile bool _stopping;
     private int _disposed;
 
-    private TerminalSession(bool enableMouse, bool alternateScreen, bool hideCursor)
+    private TerminalSession(bool enableMouse, bool alternateScreen)
     {
         var enter = "\e[?2004h";
         var leave = "\e[?2004l";
@@ -42,13 +42,7 @@ public sealed class TerminalSession : IDisposable
             leave += TerminalOutput.LeaveAlternateScreen;
         }
 
-        if (hideCursor)
-        {
-            enter += TerminalOutput.HideCursor;
-            leave += TerminalOutput.ShowCursor;
-        }
-
-        _leaveSequence = leave;
+        _leaveSequence = leave + TerminalOutput.ShowCursor;
 
         if (Native.isatty(0) == 1)
         {
@@ -66,7 +60,7 @@ public sealed class TerminalSession : IDisposable
             _reader.Start();
         }
 
-        TerminalOutput.Write(enter);
+        TerminalOutput.Write(enter + TerminalOutput.HideCursor);
     }
 
     /// <summary>When set, every session reads its input from here instead of stdin (tests type keys through it).</summary>
@@ -76,7 +70,7 @@ public sealed class TerminalSession : IDisposable
     public ChannelReader<TerminalInputEvent> Input => InputSource ?? _input.Reader;
 
     /// <summary>Opens a session; only one may be open at a time (the previous one is closed first).</summary>
-    public static TerminalSession Open(bool enableMouse = false, bool alternateScreen = false, bool hideCursor = true)
+    public static TerminalSession Open(bool enableMouse, bool alternateScreen)
     {
         lock (Gate)
         {
@@ -90,7 +84,7 @@ public sealed class TerminalSession : IDisposable
             }
 
             _active?.Dispose();
-            _active = new TerminalSession(enableMouse, alternateScreen, hideCursor);
+            _active = new TerminalSession(enableMouse, alternateScreen);
             return _active;
         }
     }

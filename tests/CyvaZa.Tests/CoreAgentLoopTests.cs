@@ -2,7 +2,6 @@ using CyvaZa.Core.Agent;
 using CyvaZa.Core.Config;
 using CyvaZa.Core.Providers;
 using CyvaZa.Core.SubAgents;
-using CyvaZa.Core.Tools;
 using CyvaZa.Core.Tools.BuiltIn;
 using Microsoft.Extensions.AI;
 using Microsoft.Extensions.Logging.Abstractions;
@@ -22,8 +21,7 @@ public class CoreAgentLoopTests
         var client = new FakeChatClient(
             FakeChatClient.Text("Let me read.<tool_call>\n<tool>Read</tool>\n<file_path>a.txt</file_path>\n</tool_call>"),
             FakeChatClient.Text("The file says hello."));
-        var registry = Core.Registry();
-        var loop = Core.Loop(client, registry, Core.Executor(registry), Options(dir.Path));
+        var loop = Core.Loop(client, Options(dir.Path));
         var streamed = "";
         var calls = new List<string>();
         loop.OnStreamingText += t => streamed += t;
@@ -49,8 +47,7 @@ public class CoreAgentLoopTests
         var client = new FakeChatClient(
             [new FunctionCallContent("c1", "Read", new Dictionary<string, object?> { ["file_path"] = "a.txt" })],
             FakeChatClient.Text("It says hello."));
-        var registry = Core.Registry();
-        var loop = Core.Loop(client, registry, Core.Executor(registry), Options(dir.Path, ToolInvocationMode.FunctionCalling));
+        var loop = Core.Loop(client, Options(dir.Path, ToolInvocationMode.FunctionCalling));
 
         Assert.Equal("It says hello.", await loop.RunToCompletionAsync("read a.txt", Core.Context(dir.Path), CancellationToken.None));
 
@@ -80,8 +77,7 @@ public class CoreAgentLoopTests
     {
         using var dir = new TempDir();
         var client = new FakeChatClient(FakeChatClient.Text("<tool_call><tool>Read</tool><file_path>missing.txt</file_path></tool_call>"));
-        var registry = Core.Registry();
-        var loop = Core.Loop(client, registry, Core.Executor(registry), Options(dir.Path) with { MaxConsecutiveErrors = 3 });
+        var loop = Core.Loop(client, Options(dir.Path) with { MaxConsecutiveErrors = 3 });
         var messages = new List<string>();
         loop.OnAgentMessage += messages.Add;
 
@@ -128,8 +124,7 @@ public class CoreAgentLoopTests
     {
         using var dir = new TempDir();
         var client = new FakeChatClient(FakeChatClient.Text("done"));
-        var registry = Core.Registry();
-        var loop = Core.Loop(client, registry, Core.Executor(registry), Options(dir.Path) with { ContextWindowTokens = 1000 }, compaction: true);
+        var loop = Core.Loop(client, Options(dir.Path) with { ContextWindowTokens = 1000 }, compaction: true);
         loop.LoadMessages(Enumerable.Range(0, 24).Select(i => new ChatMessage(i % 2 == 0 ? ChatRole.User : ChatRole.Assistant, $"turn {i} " + new string('m', 400))).ToList());
         var notices = new List<string>();
         loop.OnAgentMessage += notices.Add;

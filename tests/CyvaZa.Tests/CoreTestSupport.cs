@@ -3,6 +3,7 @@ using System.Text.Json;
 using CyvaZa.Core.Agent;
 using CyvaZa.Core.Hooks;
 using CyvaZa.Core.Permissions;
+using CyvaZa.Core.Providers;
 using CyvaZa.Core.Tools;
 using CyvaZa.Core.Tools.BuiltIn;
 using Microsoft.Extensions.AI;
@@ -115,7 +116,15 @@ static class Core
     public static Task<ToolResult> Run(this ToolExecutor executor, IToolContext context, string tool, object input) =>
         executor.ExecuteAsync(tool, Json(input), context, CancellationToken.None);
 
-    public static AgentLoop Loop(IChatClient client, ToolRegistry registry, ToolExecutor executor, AgentOptions options, bool compaction = false) =>
-        new(client, registry, executor, options, NullLogger<AgentLoop>.Instance,
+    /// <summary>An agent loop over Registry()'s tools.</summary>
+    public static AgentLoop Loop(IChatClient client, AgentOptions options, bool compaction = false)
+    {
+        var registry = Registry();
+        return new(client, registry, Executor(registry), options, NullLogger<AgentLoop>.Instance,
             compaction ? new CompactionService(client, NullLogger<CompactionService>.Instance) : null);
+    }
+
+    /// <summary>The "local" provider pointed at a stand-in model server.</summary>
+    public static ChatClientFactory LocalFactory(int port) =>
+        new(new Dictionary<string, ProviderConfig> { ["local"] = new() { Name = "local", Endpoint = $"http://127.0.0.1:{port}/v1" } }, "local", NullLoggerFactory.Instance);
 }

@@ -2,15 +2,12 @@ using System.Reflection;
 using System.Text;
 using System.Threading.Channels;
 using CyvaZa.Core.Agent;
-using CyvaZa.Core.Config;
 using CyvaZa.Core.Permissions;
 using CyvaZa.Core.Providers;
-using CyvaZa.Core.Tools;
 using CyvaZa.Stubs;
 using CyvaZa.Tests.Core;
 using CyvaZa.Tui;
 using Microsoft.Extensions.AI;
-using Microsoft.Extensions.Logging.Abstractions;
 using ZalviLor.Terminal;
 using ZalviLor.Terminal.UI.Geometry;
 using ZalviLor.Terminal.UI.Layout;
@@ -36,11 +33,9 @@ sealed class TuiRig : IDisposable
     {
         TerminalSession.InputSource = Keys.Reader;
         while (Keys.Reader.TryRead(out _)) { }
-        var providers = new Dictionary<string, ProviderConfig> { ["local"] = new() { Name = "local", Endpoint = $"http://127.0.0.1:{_server.Port}/v1" } };
-        _factory = new ChatClientFactory(providers, "local", NullLoggerFactory.Instance);
-        var registry = Core.Core.Registry();
+        _factory = Core.Core.LocalFactory(_server.Port);
         var options = new AgentOptions { WorkingDirectory = Dir.Path, Model = "local/any", SystemPrompt = "SYS", ContextWindowTokens = context_window };
-        Loop = Core.Core.Loop(_factory.Create("local/any"), registry, Core.Core.Executor(registry), options, compaction: true);
+        Loop = Core.Core.Loop(_factory.Create("local/any"), options, compaction: true);
         Context = new TuiToolContext(Dir.Path, mode, new PermissionEvaluator());
     }
 

@@ -55,21 +55,19 @@ public class WebToolsTests
     });
 
     /// <summary>WebSearch reads CYVAZA_SEARCH_URL when built, as at cyvaza's start.</summary>
-    static (ToolExecutor, IToolContext, TempDir) Setup(string search_url)
+    static (ToolExecutor, IToolContext) Setup(string search_url)
     {
         Environment.SetEnvironmentVariable("CYVAZA_SEARCH_URL", search_url);
         var registry = new ToolRegistry();
         registry.RegisterRange([new WebFetchTool(), new WebSearchTool()]);
-        var dir = new TempDir();
-        return (Core.Executor(registry), Core.Context(dir.Path), dir);
+        return (Core.Executor(registry), Core.Context(Path.GetTempPath()));
     }
 
     [Fact]
     public async Task WebFetch_returns_the_page_as_text_and_caps_it()
     {
         using var server = Pages();
-        var (exec, ctx, dir) = Setup(server.Url);
-        using var _ = dir;
+        var (exec, ctx) = Setup(server.Url);
 
         var page = await exec.Run(ctx, "WebFetch", new { url = server.Url + "/doc" });
         Assert.False(page.IsError, page.Content);
@@ -89,8 +87,7 @@ public class WebToolsTests
     public async Task WebFetch_reports_bad_urls_and_failed_fetches_as_errors(string? url, string expected)
     {
         using var server = Pages();
-        var (exec, ctx, dir) = Setup(server.Url);
-        using var _ = dir;
+        var (exec, ctx) = Setup(server.Url);
         var closed = $"http://127.0.0.1:{FreePort()}";
         string Fill(string s) => s.Replace("{page}", server.Url).Replace("{closed}", closed);
 
@@ -107,8 +104,7 @@ public class WebToolsTests
         pages.File("notes.md", "# Notes\n\nA general timeout applies to every call.");
         pages.File("garden.txt", "Water the tomatoes every morning.");
         using var search = SearchServer.Start(0, pages.Path);
-        var (exec, ctx, dir) = Setup(search.BaseUrl);
-        using var _ = dir;
+        var (exec, ctx) = Setup(search.BaseUrl);
 
         var found = await exec.Run(ctx, "WebSearch", new { query = "Kestrel timeout" });
         Assert.False(found.IsError, found.Content);
@@ -128,8 +124,7 @@ public class WebToolsTests
     public async Task WebSearch_refuses_an_empty_query_and_reports_an_http_error()
     {
         using var server = Pages();
-        var (exec, ctx, dir) = Setup(server.Url + "/down");
-        using var _ = dir;
+        var (exec, ctx) = Setup(server.Url + "/down");
 
         var empty = await exec.Run(ctx, "WebSearch", new { query = "  " });
         Assert.True(empty.IsError);

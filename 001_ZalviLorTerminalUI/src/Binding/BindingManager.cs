@@ -132,7 +132,7 @@ public sealed class BindingManager
     /// <summary>
     /// Runs <paramref name="action"/> with <paramref name="dependant"/> recording the reads it makes.
     /// </summary>
-    internal void Track<TState>(Dependent dependant, Action<TState> action, TState state)
+    internal void Track(Dependent dependant, Action action)
     {
         var previous = t_current;
         var suppressed = t_suppressed;
@@ -140,7 +140,7 @@ public sealed class BindingManager
         t_suppressed = 0;
         try
         {
-            action(state);
+            action();
         }
         finally
         {

@@ -25,11 +25,6 @@ public readonly struct Delegator<TDelegate> : IEquatable<Delegator<TDelegate>>
     /// </summary>
     public static implicit operator Delegator<TDelegate>(TDelegate? value) => new(value);
 
-    /// <summary>
-    /// Unwraps the delegate.
-    /// </summary>
-    public static explicit operator TDelegate?(Delegator<TDelegate> delegator) => delegator.Value;
-
     /// <inheritdoc />
     public bool Equals(Delegator<TDelegate> other) => Equals(Value, other.Value);
 

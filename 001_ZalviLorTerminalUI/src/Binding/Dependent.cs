@@ -106,7 +106,7 @@ internal sealed class ComputedProperty : Dependent
             try
             {
                 Unsubscribe();
-                BindingManager.Current.Track(this, static self => self._apply(self._owner, self._state), this);
+                BindingManager.Current.Track(this, () => _apply(_owner, _state));
             }
             finally
             {

@@ -160,8 +160,7 @@ public partial class PromptEditor : TextEditorBase
         {
             case TerminalKey.Enter:
                 // Shift/Alt/Ctrl+Enter (Ctrl+J arrives as Ctrl+Enter) is the new-line gesture.
-                var submit = (mods == TerminalModifiers.None) == (EnterMode == PromptEditorEnterMode.SubmitOnEnter);
-                if (submit || LineMode == PromptEditorLineMode.SingleLine)
+                if (mods == TerminalModifiers.None || LineMode == PromptEditorLineMode.SingleLine)
                 {
                     _historyIndex = -1;
                     RaiseEvent(AcceptedEvent, new PromptEditorAcceptedEventArgs(text));
@@ -455,31 +454,28 @@ public partial class PromptEditor : TextEditorBase
         }
     }
 
-    private static int MarkupWidth(string? markup)
-        => string.IsNullOrEmpty(markup) ? 0 : TerminalTextUtility.GetStringWidth(MarkupParser.Parse(markup).Text);
+    private static int MarkupWidth(string? markup) => TextLayout.Width(MarkupGlyphs(markup));
+
+    /// <summary>Lays out the first line of a prompt's markup.</summary>
+    private static TextGlyph[] MarkupGlyphs(string? markup)
+    {
+        var parsed = MarkupParser.Parse(markup);
+        return TextLayout.GetLines(parsed.Text, parsed.Runs)[0];
+    }
 
     /// <summary>
-    /// Draws one line of markup at (<paramref name="x"/>, <paramref name="y"/>) and returns the column after it.
+    /// Draws one line of markup at (<paramref name="x"/>, <paramref name="y"/>) and returns the cells it took.
     /// </summary>
     private static int DrawMarkup(CellBuffer buffer, string? markup, int x, int y, Style baseStyle)
     {
-        if (string.IsNullOrEmpty(markup)) return x;
-        var parsed = MarkupParser.Parse(markup);
-        var index = 0;
-        foreach (var rune in parsed.Text.EnumerateRunes())
+        var start = x;
+        foreach (var glyph in MarkupGlyphs(markup))
         {
-            var style = baseStyle;
-            foreach (var run in parsed.Runs)
-            {
-                if (index >= run.Start && index < run.End) style = run.Style.Over(style);
-            }
-
-            buffer.SetCell(x, y, rune, style);
-            x += TerminalTextUtility.GetRuneWidth(rune);
-            index += rune.Utf16SequenceLength;
+            buffer.SetCell(x, y, glyph.Rune, glyph.Style.Over(baseStyle));
+            x += glyph.Width;
         }
 
-        return x;
+        return x - start;
     }
 
     /// <summary>A candidate replacing the span [Start, Start + Length).</summary>

@@ -21,9 +21,6 @@ public enum PromptEditorEnterMode
 {
     /// <summary>Enter accepts the text; the new-line gesture breaks the line.</summary>
     SubmitOnEnter,
-
-    /// <summary>Enter breaks the line (multi-line mode); the new-line gesture accepts the text.</summary>
-    NewLineOnEnter,
 }
 
 /// <summary>

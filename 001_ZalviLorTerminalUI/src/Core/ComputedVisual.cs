@@ -9,13 +9,6 @@ public sealed partial class ComputedVisual : Visual
     private Func<Visual?>? _appliedDynamicVisual;
 
     /// <summary>
-    /// Creates an empty computed visual.
-    /// </summary>
-    public ComputedVisual()
-    {
-    }
-
-    /// <summary>
     /// Creates a computed visual whose child <paramref name="dynamicVisual"/> returns.
     /// </summary>
     public ComputedVisual(Func<Visual?> dynamicVisual)

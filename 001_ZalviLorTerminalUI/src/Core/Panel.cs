@@ -1,4 +1,3 @@
-using System.Collections.ObjectModel;
 using ZalviLor.Terminal.UI.Geometry;
 
 namespace ZalviLor.Terminal.UI.Controls;
@@ -9,32 +8,29 @@ namespace ZalviLor.Terminal.UI.Controls;
 /// </summary>
 public abstract class Panel : Visual
 {
-    /// <summary>
-    /// Initializes an empty panel.
-    /// </summary>
-    protected Panel()
-    {
-        Children = new ChildList(this);
-    }
+    private readonly List<Visual> _children = [];
 
     /// <summary>
-    /// Gets the children; adding one makes this panel its parent.
+    /// Gets the children.
     /// </summary>
-    public IList<Visual> Children { get; }
+    public IReadOnlyList<Visual> Children => _children;
 
     /// <inheritdoc />
-    protected override int ChildrenCount => Children.Count;
+    protected override int ChildrenCount => _children.Count;
 
     /// <summary>
-    /// Adds <paramref name="children"/> in order.
+    /// Adds <paramref name="children"/> in order and makes this panel their parent.
     /// </summary>
     public void AddRange(IEnumerable<Visual> children)
     {
         ArgumentNullException.ThrowIfNull(children);
         foreach (var child in children)
         {
-            Children.Add(child);
+            child.Parent = this;
+            _children.Add(child);
         }
+
+        InvalidateVisual();
     }
 
     /// <inheritdoc />
@@ -143,51 +139,5 @@ public abstract class Panel : Visual
         }
 
         long Room(int i) => sign > 0 ? (long)limits[i] - sizes[i] : (long)sizes[i] - limits[i];
-    }
-
-    private sealed class ChildList(Panel owner) : Collection<Visual>
-    {
-        protected override void InsertItem(int index, Visual item)
-        {
-            ArgumentNullException.ThrowIfNull(item);
-            base.InsertItem(index, item);
-            item.Parent = owner;
-            owner.InvalidateVisual();
-        }
-
-        protected override void SetItem(int index, Visual item)
-        {
-            ArgumentNullException.ThrowIfNull(item);
-            Detach(this[index]);
-            base.SetItem(index, item);
-            item.Parent = owner;
-            owner.InvalidateVisual();
-        }
-
-        protected override void RemoveItem(int index)
-        {
-            Detach(this[index]);
-            base.RemoveItem(index);
-            owner.InvalidateVisual();
-        }
-
-        protected override void ClearItems()
-        {
-            foreach (var item in this)
-            {
-                Detach(item);
-            }
-
-            base.ClearItems();
-            owner.InvalidateVisual();
-        }
-
-        private void Detach(Visual item)
-        {
-            if (ReferenceEquals(item.Parent, owner))
-            {
-                item.Parent = null;
-            }
-        }
     }
 }

@@ -183,7 +183,7 @@ public abstract partial class Visual : DispatcherObject
         }
 
         var hints = SizeHints.Fixed(Size.Zero);
-        BindingManager.Current.Track(_layoutDependency, _ => hints = MeasureTracked(constraints), 0);
+        BindingManager.Current.Track(_layoutDependency, () => hints = MeasureTracked(constraints));
         DesiredHints = hints;
         DesiredSize = IsVisible ? constraints.Clamp(hints.Natural) : Size.Zero;
         return hints;
@@ -195,7 +195,7 @@ public abstract partial class Visual : DispatcherObject
     /// </summary>
     public void Arrange(Rectangle finalRect)
     {
-        BindingManager.Current.Track(_layoutDependency, _ => ArrangeTracked(finalRect), 0);
+        BindingManager.Current.Track(_layoutDependency, () => ArrangeTracked(finalRect));
     }
 
     /// <summary>
@@ -207,7 +207,7 @@ public abstract partial class Visual : DispatcherObject
         var clip = buffer.Clip;
         try
         {
-            BindingManager.Current.Track(_layoutDependency, _ =>
+            BindingManager.Current.Track(_layoutDependency, () =>
             {
                 if (!IsVisible)
                 {
@@ -220,7 +220,7 @@ public abstract partial class Visual : DispatcherObject
                 {
                     GetChild(i).Render(buffer);
                 }
-            }, 0);
+            });
         }
         finally
         {
@@ -279,7 +279,7 @@ public abstract partial class Visual : DispatcherObject
 
     /// <summary>
     /// Delivers <paramref name="args"/> along the route of <paramref name="routedEvent"/>, starting at this
-    /// visual, to each visual of the event's owner type; bubbling and tunnelling stop once the event is handled.
+    /// visual, to each visual of the event's owner type; bubbling stops once the event is handled.
     /// </summary>
     public void RaiseEvent<TArgs>(RoutedEvent<TArgs> routedEvent, TArgs args)
         where TArgs : EventArgs
@@ -292,31 +292,16 @@ public abstract partial class Visual : DispatcherObject
             routed.OriginalSource = this;
         }
 
-        switch (routedEvent.RoutingStrategy)
+        if (routedEvent.RoutingStrategy == RoutingStrategy.Direct)
         {
-            case RoutingStrategy.Direct:
-                Deliver(this, RoutingPhase.Direct);
-                break;
-            case RoutingStrategy.Tunnel:
-                var route = new List<Visual>();
-                for (var visual = this; visual is not null; visual = visual.Parent)
-                {
-                    route.Add(visual);
-                }
-
-                for (var i = route.Count - 1; i >= 0 && routed?.Handled != true; i--)
-                {
-                    Deliver(route[i], RoutingPhase.Tunnel);
-                }
-
-                break;
-            default:
-                for (var visual = this; visual is not null && routed?.Handled != true; visual = visual.Parent)
-                {
-                    Deliver(visual, RoutingPhase.Bubble);
-                }
-
-                break;
+            Deliver(this, RoutingPhase.Direct);
+        }
+        else
+        {
+            for (var visual = this; visual is not null && routed?.Handled != true; visual = visual.Parent)
+            {
+                Deliver(visual, RoutingPhase.Bubble);
+            }
         }
 
         if (routed is not null)

@@ -82,7 +82,7 @@ internal sealed class InputRouter
     /// </summary>
     public void RoutePointer(TerminalInputEvent input, int uiX, int uiY)
     {
-        var args = new PointerEventArgs { Button = input.Button, UiX = uiX, UiY = uiY, WheelDelta = input.WheelDelta, Modifiers = input.Modifiers };
+        var args = new PointerEventArgs { Button = input.Button, UiX = uiX, UiY = uiY, WheelDelta = input.WheelDelta };
         var hit = HitTest(_root, uiX, uiY);
         switch (input.Kind)
         {

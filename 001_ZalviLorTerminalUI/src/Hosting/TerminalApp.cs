@@ -7,6 +7,7 @@ namespace ZalviLor.Terminal.UI;
 /// </summary>
 public sealed class TerminalApp
 {
+    private readonly Visual _root;
     private volatile bool _stopRequested;
     private TerminalHost? _host;
 
@@ -16,11 +17,8 @@ public sealed class TerminalApp
     public TerminalApp(Visual root)
     {
         ArgumentNullException.ThrowIfNull(root);
-        Root = root;
+        _root = root;
     }
-
-    /// <summary>Gets the root visual.</summary>
-    public Visual Root { get; }
 
     /// <summary>Gets or sets a value indicating whether mouse input is reported and routed to visuals.</summary>
     public bool EnableMouse { get; init; }
@@ -32,7 +30,7 @@ public sealed class TerminalApp
     public async Task RunAsync(CancellationToken cancellationToken = default)
     {
         _stopRequested = false;
-        _host = new TerminalHost(Root, fullScreen: true, enableMouse: EnableMouse);
+        _host = new TerminalHost(_root, fullScreen: true, enableMouse: EnableMouse);
         try
         {
             await _host.RunAsync(() => _stopRequested, cancellationToken).ConfigureAwait(false);
@@ -42,11 +40,6 @@ public sealed class TerminalApp
             _host = null;
         }
     }
-
-    /// <summary>
-    /// Runs the application on the calling thread until it is stopped.
-    /// </summary>
-    public void Run() => RunAsync().GetAwaiter().GetResult();
 
     /// <summary>
     /// Stops the application; <see cref="RunAsync"/> returns after restoring the terminal. May be called from

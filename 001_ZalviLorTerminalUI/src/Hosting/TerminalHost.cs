@@ -48,7 +48,7 @@ internal sealed class TerminalHost
     public async Task RunAsync(Func<bool> shouldStop, CancellationToken cancellationToken)
     {
         _root.Invalidated += OnInvalidated;
-        var session = TerminalSession.Open(_enableMouse, alternateScreen: _fullScreen, hideCursor: true);
+        var session = TerminalSession.Open(_enableMouse, alternateScreen: _fullScreen);
         if (!_fullScreen)
         {
             // Console output written by others while the frame is live is printed above it.
@@ -129,10 +129,10 @@ internal sealed class TerminalHost
     }
 
     /// <summary>
-    /// Routes one input event and returns whether something took it. An unhandled Ctrl+C is passed on as the
-    /// interrupt signal inline and stops the loop full screen.
+    /// Routes one input event. An unhandled Ctrl+C is passed on as the interrupt signal inline and stops the
+    /// loop full screen.
     /// </summary>
-    internal bool Dispatch(TerminalInputEvent input)
+    private void Dispatch(TerminalInputEvent input)
     {
         bool handled;
         lock (BindingManager.Current.SyncRoot)
@@ -144,7 +144,7 @@ internal sealed class TerminalHost
                     _router.RoutePointer(input, input.X, input.Y);
                 }
 
-                return true;
+                return;
             }
 
             handled = _router.RouteKey(input);
@@ -163,7 +163,6 @@ internal sealed class TerminalHost
             }
         }
 
-        return handled;
     }
 
     private void OnInvalidated(object? sender, EventArgs e)

@@ -16,7 +16,4 @@ public sealed class PointerEventArgs : RoutedEventArgs
 
     /// <summary>Gets the wheel steps: positive scrolls up, negative down.</summary>
     public int WheelDelta { get; init; }
-
-    /// <summary>Gets the modifiers held.</summary>
-    public TerminalModifiers Modifiers { get; init; }
 }

@@ -30,9 +30,6 @@ public readonly record struct LayoutConstraints
     /// <summary>Gets the largest allowed height.</summary>
     public int MaxHeight { get; }
 
-    /// <summary>Gets a value indicating whether the height has a finite maximum.</summary>
-    public bool IsHeightBounded => MaxHeight != LayoutConstants.Infinite;
-
     /// <summary>
     /// Returns <paramref name="size"/> brought into the allowed range.
     /// </summary>

@@ -16,9 +16,9 @@ public sealed record MarkupText(string Text, IReadOnlyList<StyledRun> Runs);
 /// </summary>
 /// <remarks>
 /// A tag lists style words separated by spaces: <c>bold</c>, <c>dim</c>, <c>italic</c>, <c>underline</c>,
-/// <c>strikethrough</c>, <c>invert</c>, <c>blink</c> (and <c>b</c>/<c>i</c>/<c>u</c>/<c>s</c>), a colour name of
-/// <see cref="Colors"/> or <c>#rrggbb</c>/<c>#rgb</c> for the foreground, <c>on &lt;colour&gt;</c> for the background
-/// and <c>default</c>. Tags nest; <c>[/]</c> closes the latest open tag. <c>[[</c> and <c>]]</c> stand for literal
+/// <c>strikethrough</c>, <c>invert</c>, <c>blink</c>, a colour name of
+/// <see cref="Colors"/> or <c>#rrggbb</c>/<c>#rgb</c> for the foreground and <c>on &lt;colour&gt;</c> for the
+/// background. Tags nest; <c>[/]</c> closes the latest open tag. <c>[[</c> and <c>]]</c> stand for literal
 /// brackets. A tag that is not a style (such as <c>[Error]</c>), a stray <c>]</c>, an unclosed <c>[</c> or a
 /// <c>[/]</c> with nothing open is kept as literal text.
 /// </remarks>
@@ -156,7 +156,7 @@ public static class MarkupParser
             {
                 style = style.WithForeground(fore);
             }
-            else if (!word.Equals("default", StringComparison.OrdinalIgnoreCase))
+            else
             {
                 return false;
             }
@@ -171,12 +171,12 @@ public static class MarkupParser
     {
         decoration = word.ToLowerInvariant() switch
         {
-            "bold" or "b" => TextStyle.Bold,
+            "bold" => TextStyle.Bold,
             "dim" => TextStyle.Dim,
-            "italic" or "i" => TextStyle.Italic,
-            "underline" or "u" => TextStyle.Underline,
-            "strikethrough" or "s" => TextStyle.Strikethrough,
-            "invert" or "reverse" => TextStyle.Inverse,
+            "italic" => TextStyle.Italic,
+            "underline" => TextStyle.Underline,
+            "strikethrough" => TextStyle.Strikethrough,
+            "invert" => TextStyle.Inverse,
             "blink" => TextStyle.Blink,
             _ => TextStyle.None,
         };

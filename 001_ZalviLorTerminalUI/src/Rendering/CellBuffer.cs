@@ -7,13 +7,7 @@ namespace ZalviLor.Terminal.UI.Rendering;
 /// <summary>
 /// One cell of a <see cref="CellBuffer"/>. The right half of a wide character is a continuation cell.
 /// </summary>
-public readonly record struct Cell(Rune Rune, Style Style, bool IsContinuation = false)
-{
-    /// <summary>
-    /// Gets a blank cell.
-    /// </summary>
-    public static Cell Blank => new(new Rune(' '), Style.None);
-}
+public readonly record struct Cell(Rune Rune, Style Style, bool IsContinuation = false);
 
 /// <summary>
 /// A grid of styled cells that visuals render into. Writes outside the buffer or outside <see cref="Clip"/>
@@ -34,7 +28,7 @@ public sealed class CellBuffer
         Height = height;
         _cells = new Cell[width * height];
         Clip = new Rectangle(0, 0, width, height);
-        Clear();
+        Array.Fill(_cells, new Cell(new Rune(' '), Style.None));
     }
 
     /// <summary>Gets the width in cells.</summary>
@@ -64,11 +58,6 @@ public sealed class CellBuffer
             return _cells[y * Width + x];
         }
     }
-
-    /// <summary>
-    /// Resets every cell to a blank.
-    /// </summary>
-    public void Clear() => Array.Fill(_cells, Cell.Blank);
 
     /// <summary>
     /// Writes <paramref name="rune"/> at (<paramref name="x"/>, <paramref name="y"/>). A wide rune also covers

@@ -84,42 +84,18 @@ public readonly record struct Color
         color = default;
         return false;
     }
-
-    /// <inheritdoc />
-    public override string ToString() => Kind == ColorKind.Rgb ? $"#{R:x2}{G:x2}{B:x2}" : $"palette:{Index}";
 }
 
 /// <summary>
-/// Well-known colours: the sixteen terminal palette colours (which follow the user's terminal theme).
+/// Terminal palette colours (which follow the user's terminal theme), by name.
 /// </summary>
 public static class Colors
 {
-    /// <summary>Terminal palette black (0).</summary>
-    public static Color TerminalBlack { get; } = Color.Palette(0);
-
     /// <summary>Terminal palette red (1).</summary>
     public static Color TerminalRed { get; } = Color.Palette(1);
 
     /// <summary>Terminal palette green (2).</summary>
     public static Color TerminalGreen { get; } = Color.Palette(2);
-
-    /// <summary>Terminal palette yellow (3).</summary>
-    public static Color TerminalYellow { get; } = Color.Palette(3);
-
-    /// <summary>Terminal palette blue (4).</summary>
-    public static Color TerminalBlue { get; } = Color.Palette(4);
-
-    /// <summary>Terminal palette magenta (5).</summary>
-    public static Color TerminalMagenta { get; } = Color.Palette(5);
-
-    /// <summary>Terminal palette cyan (6).</summary>
-    public static Color TerminalCyan { get; } = Color.Palette(6);
-
-    /// <summary>Terminal palette white (7).</summary>
-    public static Color TerminalWhite { get; } = Color.Palette(7);
-
-    /// <summary>Terminal palette bright black, i.e. grey (8).</summary>
-    public static Color TerminalGray { get; } = Color.Palette(8);
 
     private static readonly string[] s_names =
     [
@@ -128,19 +104,11 @@ public static class Colors
     ];
 
     /// <summary>
-    /// Looks up a palette colour by name (<c>red</c>, <c>brightblue</c>, <c>grey</c>/<c>gray</c>, <c>silver</c> …).
+    /// Looks up a palette colour by name (<c>red</c>, <c>brightblue</c>, <c>grey</c> …), ignoring case.
     /// </summary>
     public static bool TryGetNamed(string name, out Color color)
     {
-        var key = name.Replace("_", "", StringComparison.Ordinal).ToLowerInvariant() switch
-        {
-            "gray" or "brightblack" => "grey",
-            "silver" => "white",
-            "purple" => "magenta",
-            "aqua" => "cyan",
-            var other => other,
-        };
-        var index = Array.IndexOf(s_names, key);
+        var index = Array.IndexOf(s_names, name.ToLowerInvariant());
         color = index >= 0 ? Color.Palette((byte)index) : default;
         return index >= 0;
     }

@@ -69,9 +69,6 @@ public readonly record struct Style
     /// <summary>Returns a copy whose attributes are replaced by <paramref name="textStyle"/>.</summary>
     public Style WithTextStyle(TextStyle textStyle) => this with { TextStyle = textStyle };
 
-    /// <summary>Returns a copy without a foreground colour.</summary>
-    public Style ClearForeground() => this with { Foreground = null };
-
     /// <summary>Returns a copy without a background colour.</summary>
     public Style ClearBackground() => this with { Background = null };
 
@@ -109,16 +106,4 @@ public enum ControlTone
 
     /// <summary>The theme accent.</summary>
     Accent,
-
-    /// <summary>The theme primary colour.</summary>
-    Primary,
-
-    /// <summary>The theme success colour.</summary>
-    Success,
-
-    /// <summary>The theme warning colour.</summary>
-    Warning,
-
-    /// <summary>The theme error colour.</summary>
-    Error,
 }

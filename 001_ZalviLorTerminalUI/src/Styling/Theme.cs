@@ -1,5 +1,3 @@
-using System.Collections.Immutable;
-
 namespace ZalviLor.Terminal.UI.Styling;
 
 /// <summary>
@@ -40,13 +38,11 @@ public enum ColorMixSpace
 }
 
 /// <summary>
-/// Named colour roles, glyph sets and registered control styles shared by a visual tree.
+/// Named colour roles and glyph sets shared by a visual tree.
 /// A <c>null</c> colour role leaves the terminal's own colour in place.
 /// </summary>
 public sealed record Theme
 {
-    private ImmutableDictionary<object, object> _styles = ImmutableDictionary<object, object>.Empty;
-
     /// <summary>
     /// Gets the built-in dark theme. Its <see cref="Foreground"/> and <see cref="Background"/> are unset, so plain
     /// text keeps the terminal's own colours; surfaces, fills and roles are set.
@@ -125,37 +121,17 @@ public sealed record Theme
     /// <summary>Gets the scroll bar glyphs.</summary>
     public ScrollBarGlyphs ScrollBars { get; init; } = ScrollBarGlyphs.Default;
 
-    /// <summary>
-    /// Returns a copy of this theme with <paramref name="style"/> registered under <paramref name="key"/>.
-    /// Styles are not carried over by <c>new Theme { … }</c>; an unregistered key resolves to its default.
-    /// </summary>
-    public Theme WithStyle<T>(StyleKey<T> key, T style)
-        where T : class
-    {
-        ArgumentNullException.ThrowIfNull(key);
-        ArgumentNullException.ThrowIfNull(style);
-        return this with { _styles = _styles.SetItem(key, style) };
-    }
-
-    /// <summary>Gets the style registered under <paramref name="key"/>, or the key's default.</summary>
+    /// <summary>Gets the style of <paramref name="key"/>: the key's default (a theme registers none).</summary>
     public T GetStyle<T>(StyleKey<T> key)
         where T : class
-        => _styles.TryGetValue(key, out var style) ? (T)style : key.Default;
+        => key.Default;
 
     /// <summary>Gets the border style of a control, highlighted when <paramref name="focused"/>.</summary>
     public Style BorderStyle(bool focused)
         => (focused ? FocusBorder ?? Accent ?? Border : Border) is { } color ? Style.None.WithForeground(color) : Style.None;
 
     /// <summary>Gets the colour of <paramref name="tone"/>, or <c>null</c> to use the regular foreground.</summary>
-    public Color? GetToneColor(ControlTone tone) => tone switch
-    {
-        ControlTone.Accent => Accent ?? Primary,
-        ControlTone.Primary => Primary ?? Accent,
-        ControlTone.Success => Success ?? Scheme?.Green,
-        ControlTone.Warning => Warning ?? Scheme?.Yellow,
-        ControlTone.Error => Error ?? Scheme?.Red,
-        _ => Foreground,
-    };
+    public Color? GetToneColor(ControlTone tone) => tone == ControlTone.Accent ? Accent ?? Primary : Foreground;
 
     private static Theme CreateDefault()
     {
@@ -187,7 +163,7 @@ public sealed record Theme
 }
 
 /// <summary>
-/// Identifies a kind of control style registered on a <see cref="Theme"/>, with the value used when none is.
+/// Identifies a kind of control style looked up on a <see cref="Theme"/>, with its default value.
 /// </summary>
 public sealed class StyleKey<T>
     where T : class
@@ -223,7 +199,7 @@ public interface IStyle<TSelf>
 }
 
 /// <summary>
-/// Styling of a text block: brushes and attributes; unset brushes inherit the theme.
+/// Styling of a text block: a brush and attributes; an unset brush inherits the theme.
 /// </summary>
 public sealed record TextBlockStyle : IStyle<TextBlockStyle>
 {
@@ -236,26 +212,9 @@ public sealed record TextBlockStyle : IStyle<TextBlockStyle>
     /// <summary>Gets the text brush; <c>null</c> uses the inherited foreground.</summary>
     public Brush? ForegroundBrush { get; init; }
 
-    /// <summary>Gets the background brush; <c>null</c> leaves the background as it is.</summary>
-    public Brush? BackgroundBrush { get; init; }
-
     /// <summary>Gets the text attributes.</summary>
     public TextStyle TextStyle { get; init; }
 
     /// <summary>Resolves the cell style for text.</summary>
-    public Style Resolve(Theme theme)
-    {
-        var style = new Style(textStyle: TextStyle);
-        if ((ForegroundBrush?.Color ?? theme.Foreground) is { } foreground)
-        {
-            style = style.WithForeground(foreground);
-        }
-
-        if (BackgroundBrush is { } background)
-        {
-            style = style.WithBackground(background.Color);
-        }
-
-        return style;
-    }
+    public Style Resolve(Theme theme) => new(ForegroundBrush?.Color ?? theme.Foreground, textStyle: TextStyle);
 }

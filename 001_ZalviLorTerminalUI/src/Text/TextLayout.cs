@@ -17,11 +17,10 @@ internal static class TextLayout
     private static readonly Rune Ellipsis = new('…');
 
     /// <summary>Splits <paramref name="text"/> into logical lines of glyphs styled by <paramref name="runs"/>.</summary>
-    public static List<TextGlyph[]> GetLines(string? text, IReadOnlyList<StyledRun>? runs)
+    public static List<TextGlyph[]> GetLines(string text, IReadOnlyList<StyledRun>? runs)
     {
         var lines = new List<TextGlyph[]>();
         var line = new List<TextGlyph>();
-        text ??= string.Empty;
         var runIndex = 0;
         var index = 0;
         foreach (var rune in text.EnumerateRunes())

@@ -37,7 +37,7 @@ public sealed class WebFetchTool : ITool
 
     public async Task<ToolResult> ExecuteAsync(JsonElement input, IToolContext context, CancellationToken cancellation_token)
     {
-        string? url = input.TryGetProperty("url", out JsonElement u) && u.ValueKind == JsonValueKind.String ? u.GetString() : null;
+        string? url = input.TryGetProperty("url", out JsonElement u) ? u.GetString() : null;
         if (string.IsNullOrWhiteSpace(url))
         {
             return new ToolResult("url is required", IsError: true);

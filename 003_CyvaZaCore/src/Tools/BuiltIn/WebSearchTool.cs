@@ -39,7 +39,7 @@ public sealed class WebSearchTool : ITool
 
     public async Task<ToolResult> ExecuteAsync(JsonElement input, IToolContext context, CancellationToken cancellation_token)
     {
-        string? query = input.TryGetProperty("query", out JsonElement q) && q.ValueKind == JsonValueKind.String ? q.GetString() : null;
+        string? query = input.TryGetProperty("query", out JsonElement q) ? q.GetString() : null;
         if (string.IsNullOrWhiteSpace(query))
         {
             return new ToolResult("query is required", IsError: true);
@@ -83,13 +83,7 @@ public sealed class WebSearchTool : ITool
             sb.AppendLine();
         }
 
-        string content = sb.ToString();
-        bool truncated = content.Length > ToolConstants.MaxOutputBytes;
-        if (truncated)
-        {
-            content = content[..ToolConstants.MaxOutputBytes] + "\n[Output truncated]";
-        }
-        return new ToolResult(content, IsError: false, WasTruncated: truncated);
+        return new ToolResult(sb.ToString());
     }
 
     private static readonly Regex TitleLink = new(@"<a\b[^>]*\bclass=""[^""]*\bresult__a\b[^""]*""[^>]*>(.*?)</a>", RegexOptions.IgnoreCase | RegexOptions.Singleline | RegexOptions.Compiled);
