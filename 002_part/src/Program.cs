@@ -4,6 +4,7 @@ using CyvaZa.Core.Config;
 using CyvaZa.Core.Hooks;
 using CyvaZa.Core.Permissions;
 using CyvaZa.Core.Providers;
+using CyvaZa.Core.Providers.Middleware;
 using CyvaZa.Core.Session;
 using CyvaZa.Core.SubAgents;
 using CyvaZa.Core.Tools;
@@ -82,11 +83,12 @@ rootCommand.SetAction(async (result, cancellationToken) =>
     var config = ConfigLoader.Load(workingDirectory);
 
     var model = modelOverride ?? config.DefaultModel;
-    // Only the exact option values "acceptedits", "plan" and "auto" (any case) override the
-    // config; anything else, including a misspelt mode, an explicit "default" or no option at all,
-    // falls back to config.DefaultPermissionMode without an error.
+    // Only the exact option values "default", "acceptedits", "plan" and "auto" (any case) override
+    // the config; anything else, including a misspelt mode or no option at all, falls back to
+    // config.DefaultPermissionMode without an error.
     var permissionMode = permissionModeOverride?.ToLowerInvariant() switch
     {
+        "default" => PermissionMode.Default,
         "acceptedits" => PermissionMode.AcceptEdits,
         "plan" => PermissionMode.Plan,
         "auto" => PermissionMode.Auto,
@@ -129,7 +131,7 @@ rootCommand.SetAction(async (result, cancellationToken) =>
     var toolRegistry = new ToolRegistry();
     // The hook runner may be null here when the config defines no hooks.
     var toolExecutor = new ToolExecutor(toolRegistry, loggerFactory.CreateLogger<ToolExecutor>(), hookRunner);
-    var subAgentRunner = new SubAgentRunner(clientFactory, toolRegistry, loggerFactory);
+    var subAgentRunner = new SubAgentRunner(clientFactory, toolRegistry, loggerFactory, config.ToolInvocationMode);
     // Agent names are matched without regard to case; two custom agents whose names differ only in
     // case make ToDictionary throw at startup.
     var customAgents = CustomAgentLoader.LoadAll(workingDirectory)
@@ -161,7 +163,7 @@ rootCommand.SetAction(async (result, cancellationToken) =>
     // --- Build system prompt ---
     var instructions = InstructionLoader.Load(workingDirectory);
     var systemPrompt = SystemPromptBuilder.Build(
-        workingDirectory, toolRegistry, instructions);
+        workingDirectory, toolRegistry, instructions, tool_invocation_mode: config.ToolInvocationMode);
 
     // --- Permission evaluator ---
     var permissionEvaluator = new PermissionEvaluator(config.PermissionRules);
@@ -231,6 +233,19 @@ rootCommand.SetAction(async (result, cancellationToken) =>
         loggerFactory.CreateLogger<AgentLoop>(),
         compactionService);
 
+    // Each turn's cost and tokens are added to the session once: only what the tracker counted
+    // since the last record is added, however often a turn saves.
+    var costTracker = CostTrackingChatClient.FindIn(chatClient);
+    (double cost, long input, long output) recorded = (0, 0, 0);
+    async Task RecordCostAsync()
+    {
+        if (costTracker is null)
+            return;
+        var now = (costTracker.TotalCostUsd, costTracker.TotalInputTokens, costTracker.TotalOutputTokens);
+        await sessionStore.UpdateCostAsync(sessionId, now.Item1 - recorded.cost, (int)(now.Item2 - recorded.input), (int)(now.Item3 - recorded.output), CancellationToken.None);
+        recorded = now;
+    }
+
     // Load prior conversation if resuming
     if (initialMessages is not null && initialMessages.Count > 0)
     {
@@ -248,6 +263,8 @@ rootCommand.SetAction(async (result, cancellationToken) =>
 
         // Save session
         await sessionStore.SaveMessagesAsync(sessionId, agentLoop.Messages, cancellationToken);
+        await sessionStore.TouchSessionAsync(sessionId, cancellationToken);
+        await RecordCostAsync();
         Console.WriteLine();
         return;
     }
@@ -264,6 +281,7 @@ rootCommand.SetAction(async (result, cancellationToken) =>
         {
             await sessionStore.SaveMessagesAsync(sessionId, agentLoop.Messages, CancellationToken.None);
             await sessionStore.TouchSessionAsync(sessionId, CancellationToken.None);
+            await RecordCostAsync();
         };
         await app.RunAsync(cancellationToken);
     }
@@ -274,6 +292,7 @@ rootCommand.SetAction(async (result, cancellationToken) =>
         {
             await sessionStore.SaveMessagesAsync(sessionId, agentLoop.Messages, CancellationToken.None);
             await sessionStore.TouchSessionAsync(sessionId, CancellationToken.None);
+            await RecordCostAsync();
         };
         await app.RunAsync(cancellationToken);
     }

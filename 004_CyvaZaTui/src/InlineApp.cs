@@ -62,6 +62,7 @@ public sealed partial class InlineApp
             tui_context.OnPermissionRequest = HandlePermissionRequestAsync;
             tui_context.OnAskUser = HandleAskUserAsync;
             tui_context.OnProgress = message => QueueOutput(OutputEvent.System(message));
+            tui_context.OnModeChange = ApplyMode;
         }
     }
 

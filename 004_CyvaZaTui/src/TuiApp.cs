@@ -63,6 +63,7 @@ public sealed class TuiApp
             tui_context.OnPermissionRequest = (tool_name, display, patterns) => _overlay.ShowAsync(tool_name, display, patterns);
             tui_context.OnAskUser = HandleAskUserAsync;
             tui_context.OnProgress = _chat.AppendSystemMessage;
+            tui_context.OnModeChange = ApplyMode;
         }
 
         // The agent's callbacks fire on its worker thread; ChatView serializes the appends.

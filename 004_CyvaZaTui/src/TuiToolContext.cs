@@ -25,6 +25,7 @@ public sealed class TuiToolContext : IToolContext
         working_directory = _working_directory;
         permission_evaluator = _permission_evaluator;
         CurrentPermissionMode = _initial_mode;
+        IsPlanMode = _initial_mode == PermissionMode.Plan;
         _session_allowed = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
         _always_allow_patterns = [];
     }
@@ -41,6 +42,16 @@ public sealed class TuiToolContext : IToolContext
 
     /// <summary>Called with short progress text; should update the Input placeholder, not the log.</summary>
     public Action<string>? OnProgress { get; set; }
+
+    /// <summary>Called when a tool switches the mode; should update the status line and the agent.</summary>
+    public Action<PermissionMode>? OnModeChange { get; set; }
+
+    public void SetPermissionMode(PermissionMode mode)
+    {
+        CurrentPermissionMode = mode;
+        IsPlanMode = mode == PermissionMode.Plan;
+        OnModeChange?.Invoke(mode);
+    }
 
     public async Task<PermissionDecision> RequestPermissionAsync(
         ToolDescriptor tool, JsonElement input, CancellationToken cancellation_token)
@@ -185,6 +196,9 @@ public sealed class TuiToolContext : IToolContext
         }
         if (tool.Name is "Write" or "Edit" && input.TryGetProperty("file_path", out var path))
             return $"{tool.Name}: {path.GetString()}";
+        // The plan is shown whole, so the user approves what they read.
+        if (tool.Name == "ExitPlanMode" && input.TryGetProperty("plan", out var plan))
+            return plan.GetString() ?? tool.Name;
         return tool.Name;
     }
 

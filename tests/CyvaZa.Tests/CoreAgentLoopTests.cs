@@ -59,6 +59,24 @@ public class CoreAgentLoopTests
     }
 
     [Fact]
+    public async Task Xml_mode_passes_integer_and_boolean_parameters_as_the_tool_schema_types_them()
+    {
+        using var dir = new TempDir();
+        dir.File("a.txt", "one\ntwo\nthree\ntwo");
+        var client = new FakeChatClient(
+            FakeChatClient.Text("<tool_call><tool>Read</tool><file_path>a.txt</file_path><offset>1</offset><limit>1</limit></tool_call>" +
+                "<tool_call><tool>Edit</tool><file_path>a.txt</file_path><old_string>two</old_string><new_string>2</new_string><replace_all>true</replace_all></tool_call>"),
+            FakeChatClient.Text("done"));
+
+        await Core.Loop(client, Options(dir.Path)).RunAsync("go", Core.Context(dir.Path), CancellationToken.None);
+
+        var results = client.Requests[1][^1].Text;
+        Assert.Contains("<output><![CDATA[2\ttwo\n\n[Showing lines 2-2 of 4 total.", results);
+        Assert.Contains("Replaced 2 occurrence(s)", results);
+        Assert.Equal("one\n2\nthree\n2", File.ReadAllText(dir.File("a.txt")));
+    }
+
+    [Fact]
     public void Circuit_breaker_opens_after_consecutive_failures_and_a_success_resets_it()
     {
         var breaker = new CircuitBreaker(2);
@@ -167,7 +185,10 @@ public class CoreAgentLoopTests
         var result = await exec.Run(ctx, "Agent", new { agent_type = "explore", prompt = "look" });
 
         Assert.Equal("found hello", result.Content);
-        Assert.Equal(BuiltInAgents.Explore.SystemPrompt, client.Requests[0][0].Text);
+        var prompt = client.Requests[0][0].Text;
+        Assert.Contains("**Read** — ", prompt);
+        Assert.DoesNotContain("**Write** — ", prompt);
+        Assert.EndsWith("# Instructions\r\n" + BuiltInAgents.Explore.SystemPrompt, prompt);
         Assert.Contains("Unknown tool: Write", client.Requests[1][^1].Text);
         Assert.Contains("1\thello", client.Requests[1][^1].Text);
         Assert.False(File.Exists(dir.File("w.txt")));
@@ -175,7 +196,7 @@ public class CoreAgentLoopTests
     }
 
     [Fact]
-    public async Task Custom_agents_load_from_the_project_agents_folder_and_run_with_their_tools()
+    public async Task Custom_agents_load_from_the_project_agents_folder_and_run_with_their_tools_in_the_parents_mode()
     {
         using var dir = new TempDir();
         dir.File("a.txt", "hello");
@@ -195,8 +216,15 @@ public class CoreAgentLoopTests
         Assert.Equal(["reviewer"], agents.Keys);
         Assert.Equal(["Read", "Grep"], agents["reviewer"].AllowedTools);
         Assert.Equal(["local/other"], factory.Models);
-        Assert.Equal("You review code.", client.Requests[0][0].Text);
+        Assert.EndsWith("# Instructions\r\nYou review code.", client.Requests[0][0].Text);
         Assert.Contains("Unknown tool: LS", client.Requests[1][^1].Text);
         Assert.Contains("1\thello", client.Requests[1][^1].Text);
+
+        var fc_client = new FakeChatClient(FakeChatClient.Text("ok"));
+        var fc_registry = Core.Registry();
+        fc_registry.Register(new AgentTool(new SubAgentRunner(new Factory(fc_client), fc_registry, NullLoggerFactory.Instance, ToolInvocationMode.FunctionCalling), "local/test", agents));
+        await Core.Executor(fc_registry).Run(Core.Context(dir.Path), "Agent", new { agent_type = "reviewer", prompt = "review" });
+        Assert.Equal(["Grep", "Read"], fc_client.Options[0]!.Tools!.Select(t => t.Name).Order());
+        Assert.DoesNotContain("<tool_call>", fc_client.Requests[0][0].Text);
     }
 }

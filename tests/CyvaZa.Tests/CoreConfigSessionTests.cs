@@ -27,7 +27,8 @@ public class CoreConfigSessionTests
         var work = Directory.CreateDirectory(dir.File("work")).FullName;
         dir.File("home/.cyvaza/config.json", """
             { "defaultModel": "local/user-model", "defaultProvider": "local",
-              "providers": { "local": { "endpoint": "http://127.0.0.1:1/v1" } },
+              "providers": { "local": { "endpoint": "http://127.0.0.1:1/v1" },
+                "anthropic": { "foundryResource": "res", "foundryApiKey": "key", "foundryApiKeyEnvVar": "MY_FOUNDRY_KEY" } },
               "permissions": { "allow": ["Read"] },
               "hooks": [ { "type": "preToolUse", "tool": "Bash", "command": "true", "timeout": 500 } ] }
             """);
@@ -45,7 +46,8 @@ public class CoreConfigSessionTests
         Assert.Equal(("local", "local/mine", 32000), (config.DefaultProvider, config.DefaultModel, config.ContextWindowTokens));
         Assert.Equal((PermissionMode.AcceptEdits, ToolInvocationMode.FunctionCalling), (config.DefaultPermissionMode, config.ToolInvocationMode));
         Assert.Equal("http://127.0.0.1:1/v1", config.Providers["local"].Endpoint);
-        Assert.Contains("anthropic", config.Providers.Keys);
+        var anthropic = config.Providers["anthropic"];
+        Assert.Equal(("res", "key", "MY_FOUNDRY_KEY"), (anthropic.FoundryResource, anthropic.FoundryApiKey, anthropic.FoundryApiKeyEnvVar));
         Assert.Equal([new PermissionRule("Read", PermissionVerdict.Allow), new PermissionRule("Bash(rm *)", PermissionVerdict.Deny), new PermissionRule("Write", PermissionVerdict.AskUser)],
             config.PermissionRules);
         Assert.Equal([new HookDefinition(HookType.PreToolUse, "Bash", "true", 500)], config.Hooks);
@@ -54,6 +56,11 @@ public class CoreConfigSessionTests
         Assert.Contains($"Working directory: {work}", prompt);
         Assert.Contains("**Read** — ", prompt);
         Assert.Matches(@"(?s)# Instructions from AGENTS\.md\s+Be brief\..*# Instructions from AGENTS\.md\s+Use tabs\.", prompt);
+        var function_calling_prompt = SystemPromptBuilder.Build(work, Core.Registry(), instructions, tool_invocation_mode: config.ToolInvocationMode);
+        Assert.DoesNotContain("**Read**", function_calling_prompt);
+        Assert.DoesNotContain("<tool_call>", function_calling_prompt);
+        Assert.Contains("# Guidelines", function_calling_prompt);
+        Assert.EndsWith("Use tabs.", function_calling_prompt.TrimEnd());
     }
 
     [Fact]
@@ -98,6 +105,8 @@ public class CoreConfigSessionTests
         Assert.Equal(second.Id, (await store.GetSessionAsync(second.Id, ct))!.Id);
         Assert.Equal(second.Id, (await store.GetMostRecentSessionAsync("/w", ct))!.Id);
         Assert.Null(await store.GetSessionAsync("unknown", ct));
+        Assert.Equal(first.Id, (await store.GetSessionAsync(first.Id[..8], ct))!.Id);
+        Assert.Null(await store.GetSessionAsync("", ct));
         Assert.Null(await store.GetMostRecentSessionAsync("/none", ct));
     }
 

@@ -1,3 +1,5 @@
+using CyvaZa.Core.Agent;
+using CyvaZa.Core.Config;
 using CyvaZa.Core.Permissions;
 using CyvaZa.Core.Tools;
 using Microsoft.Extensions.AI;
@@ -23,6 +25,7 @@ public class CorePermissionTests
         Assert.Equal(PermissionVerdict.AskUser, Verdict(e, "Bash", new { command = "ls" }, PermissionMode.AcceptEdits));
         Assert.Equal(PermissionVerdict.Allow, Verdict(e, "Bash", new { command = "ls" }, PermissionMode.Auto));
         Assert.Equal(PermissionVerdict.Allow, Verdict(e, "Read", read, PermissionMode.Plan));
+        Assert.Equal(PermissionVerdict.AskUser, Verdict(e, "ExitPlanMode", new { plan = "p" }, PermissionMode.Plan));
         Assert.Equal(PermissionVerdict.Deny, e.Evaluate(D("Write"), Core.Json(read), PermissionMode.Plan, false).Verdict);
     }
 
@@ -60,7 +63,7 @@ public class CorePermissionTests
     }
 
     [Fact]
-    public async Task Plan_mode_offers_and_allows_only_read_only_tools()
+    public async Task Plan_mode_offers_and_allows_only_read_only_tools_from_the_start()
     {
         string[] offered = ["Read", "Glob", "Grep", "LS", "TaskCreate", "TaskUpdate", "TaskList", "AskUserQuestion", "EnterPlanMode", "ExitPlanMode"];
         string[] blocked = ["Write", "Edit", "Bash", "ApplyPatch", "NotebookEdit"];
@@ -76,12 +79,16 @@ public class CorePermissionTests
         Assert.All(blocked, n => Assert.Equal(PermissionVerdict.Deny, e.Evaluate(D(n), input, PermissionMode.Plan, true).Verdict));
 
         using var dir = new TempDir();
-        var ctx = Core.Context(dir.Path, PermissionMode.Plan);
-        ctx.IsPlanMode = true;
+        var ctx = Core.Context(dir.Path, PermissionMode.Plan, new PermissionRule("Write(*)", PermissionVerdict.Allow));
         var write = await Core.Executor(Tools).Run(ctx, "Write", new { file_path = "x.txt", content = "x" });
         Assert.False(write.IsError);
         Assert.StartsWith("Permission denied: Plan mode", write.Content);
         Assert.False(File.Exists(dir.File("x.txt")));
+
+        var client = new FakeChatClient(FakeChatClient.Text("ok"));
+        var options = new AgentOptions { WorkingDirectory = dir.Path, Model = "local/test", ToolInvocationMode = ToolInvocationMode.FunctionCalling };
+        await Core.Loop(client, options).RunAsync("plan", ctx, CancellationToken.None);
+        Assert.Equal(offered.Order(), client.Options[0]!.Tools!.Select(t => t.Name).Order());
     }
 
     [Fact]

@@ -76,9 +76,11 @@ sealed class FakeChatClient(params AIContent[][] turns) : IChatClient
 sealed class AnsweringToolContext(string working_directory, string answer) : IToolContext
 {
     public List<string> Questions { get; } = [];
+    public List<PermissionMode> Modes { get; } = [];
     public string WorkingDirectory => working_directory;
     public PermissionMode CurrentPermissionMode => PermissionMode.Auto;
     public bool IsPlanMode => false;
+    public void SetPermissionMode(PermissionMode mode) => Modes.Add(mode);
     public Task<PermissionDecision> RequestPermissionAsync(ToolDescriptor tool, JsonElement input, CancellationToken cancellation_token) =>
         Task.FromResult(new PermissionEvaluator().Evaluate(tool, input, CurrentPermissionMode, IsPlanMode));
     public Task<string> AskUserAsync(string question, CancellationToken cancellation_token)

@@ -117,16 +117,20 @@ public class CoreToolTests
         Assert.StartsWith("Plan mode activated.", (await exec.Run(ctx, "EnterPlanMode", new { })).Content);
         Assert.Contains("1. do it", (await exec.Run(ctx, "ExitPlanMode", new { plan = "1. do it" })).Content);
         Assert.True((await exec.Run(ctx, "ExitPlanMode", new { plan = " " })).IsError);
+        Assert.Equal([PermissionMode.Plan, PermissionMode.Default], ctx.Modes);
     }
 
     [Fact]
-    public async Task Edit_refuses_a_non_unique_old_string_and_leaves_the_file()
+    public async Task Edit_refuses_an_empty_or_non_unique_old_string_and_leaves_the_file()
     {
         using var dir = new TempDir();
         var path = dir.File("a.txt", "x x");
         var result = await Core.Executor(Core.Registry()).Run(Core.Context(dir.Path), "Edit", new { file_path = path, old_string = "x", new_string = "y" });
         Assert.True(result.IsError);
         Assert.StartsWith("old_string appears 2 times", result.Content);
+        var empty = await Core.Executor(Core.Registry()).Run(Core.Context(dir.Path), "Edit", new { file_path = path, old_string = "", new_string = "y", replace_all = true })
+            .WaitAsync(TimeSpan.FromSeconds(10));
+        Assert.Equal(("old_string is required", true), (empty.Content, empty.IsError));
         Assert.Equal("x x", File.ReadAllText(path));
     }
 

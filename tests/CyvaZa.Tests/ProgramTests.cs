@@ -90,6 +90,61 @@ public sealed class ProgramTests
         Assert.Equal(continued.Count + 2, (await store.LoadMessagesAsync(session.Id, CancellationToken.None)).Count);
     }
 
+    [Fact]
+    public async Task One_shot_obeys_the_permission_mode_option_and_plan_mode_tools_and_types_xml_parameters()
+    {
+        using var server = ModelServer.Start(0);
+        using var dir = new TempDir();
+        var (home, work) = (Directory.CreateDirectory(dir.File("home")).FullName, Directory.CreateDirectory(dir.File("work")).FullName);
+        dir.File("work/.cyvaza/config.json", $$"""
+            { "defaultModel": "local/any", "defaultPermissionMode": "auto",
+              "providers": { "local": { "endpoint": "http://127.0.0.1:{{server.Port}}/v1" } },
+              "permissions": { "allow": ["Write(*)", "Bash"] } }
+            """);
+        dir.File("work/a.txt", "one\ntwo\nthree");
+        const string write = "call Write {\"file_path\":\"x.txt\",\"content\":\"x\"}";
+        const string read = "call Read {\"file_path\":\"a.txt\",\"offset\":1,\"limit\":1}";
+
+        var results = await Task.WhenAll(
+            Cyvaza(work, home, "-p", "call EnterPlanMode {}\n" + write),
+            Cyvaza(work, home, "--permission-mode", "plan", "-p", write + "\ncall Bash {\"command\":\"echo hi\"}"),
+            Cyvaza(work, home, "--permission-mode", "default", "-p", read),
+            Cyvaza(work, home, "-p", read));
+
+        Assert.Contains("Write: Permission denied: Plan mode active", results[0].output);
+        Assert.Contains("Write: Permission denied: Plan mode active", results[1].output);
+        Assert.Contains("Bash: Permission denied: Plan mode active", results[1].output);
+        Assert.False(File.Exists(dir.File("work/x.txt")));
+        Assert.Contains("Read: Permission denied: stdin is redirected.", results[2].output);
+        Assert.Contains("Read: 2\ttwo", results[3].output);
+    }
+
+    [Fact]
+    public async Task One_shot_runs_count_as_activity_add_their_cost_and_resume_by_the_shortened_id()
+    {
+        using var server = ModelServer.Start(0);
+        using var dir = new TempDir();
+        var (home, work) = (Directory.CreateDirectory(dir.File("home")).FullName, Directory.CreateDirectory(dir.File("work")).FullName);
+        dir.File("work/.cyvaza/config.json", $$"""
+            { "defaultModel": "azure-openai/any",
+              "providers": { "azure-openai": { "endpoint": "http://127.0.0.1:{{server.Port}}/", "apiKey": "none" } } }
+            """);
+        await Cyvaza(work, home, "-p", "first");
+        await Cyvaza(work, home, "-p", "second");
+        using var store = new SqliteSessionStore(dir.File("home/.cyvaza/sessions.db"));
+        var older = (await store.ListSessionsAsync(work, CancellationToken.None))[1];
+        Assert.True(older.TotalInputTokens > 0 && older.TotalOutputTokens > 0);
+        Assert.Equal(older.TotalInputTokens * 5e-6 + older.TotalOutputTokens * 15e-6, older.TotalCostUsd, 9);
+
+        var (_, output) = await Cyvaza(work, home, "-r", older.Id[..8], "-p", "more");
+        Assert.Equal("You said (1 word): more", output.Trim());
+        await Cyvaza(work, home, "-c", "-p", "again");
+
+        var resumed = (await store.GetSessionAsync(older.Id, CancellationToken.None))!;
+        Assert.Equal(7, (await store.LoadMessagesAsync(older.Id, CancellationToken.None)).Count);
+        Assert.True(resumed.TotalOutputTokens > older.TotalOutputTokens);
+    }
+
     sealed class FlakyClient(int failures) : IChatClient
     {
         public int Calls { get; private set; }

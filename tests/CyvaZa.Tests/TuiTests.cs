@@ -29,14 +29,14 @@ sealed class TuiRig : IDisposable
     public AgentLoop Loop { get; }
     public TuiToolContext Context { get; }
 
-    public TuiRig(PermissionMode mode, int context_window = 200_000)
+    public TuiRig(PermissionMode mode, int context_window = 200_000, PermissionRule[]? rules = null)
     {
         TerminalSession.InputSource = Keys.Reader;
         while (Keys.Reader.TryRead(out _)) { }
         _factory = Core.Core.LocalFactory(_server.Port);
         var options = new AgentOptions { WorkingDirectory = Dir.Path, Model = "local/any", SystemPrompt = "SYS", ContextWindowTokens = context_window };
         Loop = Core.Core.Loop(_factory.Create("local/any"), options, compaction: true);
-        Context = new TuiToolContext(Dir.Path, mode, new PermissionEvaluator());
+        Context = new TuiToolContext(Dir.Path, mode, new PermissionEvaluator(rules));
     }
 
     public static void Type(string keys)
@@ -101,6 +101,50 @@ public class TuiTests
         TuiRig.Type("blue\r");
         await TuiRig.Until(() => saves == 3);
         Assert.Equal("Tool results:\nAskUserQuestion: User responded: blue", rig.Loop.Messages[^1].Text);
+
+        rig.Stop.Cancel();
+        await run.WaitAsync(TimeSpan.FromSeconds(10));
+    }
+
+    [Fact]
+    public async Task Inline_plan_mode_from_the_start_or_EnterPlanMode_refuses_writes_until_the_plan_is_approved()
+    {
+        using var rig = new TuiRig(PermissionMode.Plan, rules: [new PermissionRule("Write(*)", PermissionVerdict.Allow)]);
+        var app = new InlineApp(rig.Loop, rig.Context, "local/any", "s1", PermissionMode.Plan);
+        var saves = 0;
+        app.OnSessionSave += () => { saves++; return Task.CompletedTask; };
+        var permissions = new List<string>();
+        var ask_permission = rig.Context.OnPermissionRequest!;
+        rig.Context.OnPermissionRequest = (tool, display, patterns) => { permissions.Add($"{tool}: {display}"); return ask_permission(tool, display, patterns); };
+        var run = app.RunAsync(rig.Stop.Token);
+        PermissionMode Mode() => (PermissionMode)TuiRig.Field(app, "_current_mode")!;
+        async Task Prompt(string text, int save)
+        {
+            TuiRig.Type(text + "\r");
+            await TuiRig.Until(() => saves == save);
+        }
+        async Task ExitPlanMode(string answer, int save)
+        {
+            TuiRig.Type("call ExitPlanMode {\"plan\":\"1. write x.txt\"}\r");
+            await TuiRig.Until(() => permissions.Count == save - 1 && TuiRig.Field(app, "_pending_permission") is null);
+            TuiRig.Type(answer);
+            await TuiRig.Until(() => saves == save);
+        }
+
+        await Prompt("call Write {\"file_path\":\"x.txt\",\"content\":\"x\"}", 1);
+        Assert.StartsWith("Tool results:\nWrite: Permission denied: Plan mode", rig.Loop.Messages[^1].Text);
+        await ExitPlanMode("\e", 2); // Esc denies, and plan mode stays
+        Assert.Equal(PermissionMode.Plan, Mode());
+        await ExitPlanMode("\r", 3); // Allow this once
+        Assert.Equal(PermissionMode.Default, Mode());
+        Assert.Equal(["ExitPlanMode: 1. write x.txt", "ExitPlanMode: 1. write x.txt"], permissions);
+        await Prompt("call Write {\"file_path\":\"x.txt\",\"content\":\"x\"}", 4);
+        Assert.True(File.Exists(rig.Dir.File("x.txt")));
+
+        await Prompt("call EnterPlanMode {}", 5);
+        Assert.Equal(PermissionMode.Plan, Mode());
+        await Prompt("call Write {\"file_path\":\"y.txt\",\"content\":\"y\"}", 6);
+        Assert.False(File.Exists(rig.Dir.File("y.txt")));
 
         rig.Stop.Cancel();
         await run.WaitAsync(TimeSpan.FromSeconds(10));

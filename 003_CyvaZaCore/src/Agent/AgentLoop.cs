@@ -224,7 +224,7 @@ public sealed class AgentLoop
             JsonElement element;
             try
             {
-                element = ConvertParameters(call.Parameters);
+                element = ConvertParameters(call.Parameters, _tool_registry.GetTool(call.ToolName)?.Descriptor.InputSchema);
             }
             catch (Exception ex)
             {
@@ -268,7 +268,9 @@ public sealed class AgentLoop
 
     private async Task<bool> RunFunctionCallingTurnAsync(IToolContext context, CancellationToken cancellation_token)
     {
-        var tool_definitions = _tool_registry.GetToolDefinitions(IsPlanMode, _options.AllowedToolNames);
+        // The context's plan flag is the one permissions are evaluated against, so the offered tools
+        // follow it, also after EnterPlanMode or ExitPlanMode.
+        var tool_definitions = _tool_registry.GetToolDefinitions(context.IsPlanMode, _options.AllowedToolNames);
         var options = new ChatOptions
         {
             Tools = tool_definitions.ToList(),
@@ -459,9 +461,27 @@ public sealed class AgentLoop
         }
     }
 
-    private static JsonElement ConvertParameters(Dictionary<string, string> parameters)
+    /// <summary>
+    /// XML values arrive as text; a property that the tool's schema types as integer, number or
+    /// boolean becomes a JSON number or boolean when the text parses as one.
+    /// </summary>
+    private static JsonElement ConvertParameters(Dictionary<string, string> parameters, JsonElement? schema)
     {
-        var json = JsonSerializer.Serialize(parameters);
+        var typed = new Dictionary<string, object>();
+        foreach (var (name, value) in parameters)
+        {
+            var type = schema is { ValueKind: JsonValueKind.Object } s && s.TryGetProperty("properties", out var properties)
+                && properties.TryGetProperty(name, out var property) && property.TryGetProperty("type", out var type_el)
+                ? type_el.GetString() : null;
+            typed[name] = type switch
+            {
+                "integer" or "number" when decimal.TryParse(value, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out var number) => number,
+                "boolean" when bool.TryParse(value.Trim(), out var flag) => flag,
+                _ => value,
+            };
+        }
+
+        var json = JsonSerializer.Serialize(typed);
         using var doc = JsonDocument.Parse(json);
         // JsonDocument is disposed when the method returns, so the root element must be cloned to
         // stay usable afterwards.

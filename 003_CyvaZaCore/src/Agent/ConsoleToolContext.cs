@@ -26,12 +26,19 @@ public sealed class ConsoleToolContext : IToolContext
         this._working_directory = _working_directory;
         this._permission_evaluator = _permission_evaluator;
         this.CurrentPermissionMode = _initial_mode;
+        this.IsPlanMode = _initial_mode == PermissionMode.Plan;
         this._session_allowed = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
     }
 
     public string WorkingDirectory => _working_directory;
     public PermissionMode CurrentPermissionMode { get; set; }
     public bool IsPlanMode { get; set; }
+
+    public void SetPermissionMode(PermissionMode mode)
+    {
+        CurrentPermissionMode = mode;
+        IsPlanMode = mode == PermissionMode.Plan;
+    }
 
     /// <summary>
     /// Allow or Deny from the evaluator is final; only AskUser reaches the session set, then the
@@ -64,6 +71,10 @@ public sealed class ConsoleToolContext : IToolContext
             // Non-interactive: deny by default
             return new PermissionDecision(PermissionVerdict.Deny, "stdin is redirected.");
         }
+
+        // ExitPlanMode asks for approval of its plan, so the plan is printed above the question.
+        if (tool.Name == "ExitPlanMode" && input.TryGetProperty("plan", out var plan))
+            Console.WriteLine(plan.GetString());
 
         var choice = await ReadLineWithCancellation(
             "  Allow " + tool.Name + "? [y/N/a(lways)] ", ConsoleColor.Yellow, cancellation_token);

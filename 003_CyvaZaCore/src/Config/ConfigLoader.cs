@@ -54,6 +54,9 @@ public static class ConfigLoader
                         ApiKey = TryGetString(prop.Value, "apiKey"),
                         ApiKeyEnvVar = TryGetString(prop.Value, "apiKeyEnvVar"),
                         Endpoint = TryGetString(prop.Value, "endpoint"),
+                        FoundryResource = TryGetString(prop.Value, "foundryResource"),
+                        FoundryApiKey = TryGetString(prop.Value, "foundryApiKey"),
+                        FoundryApiKeyEnvVar = TryGetString(prop.Value, "foundryApiKeyEnvVar"),
                     };
                 }
             }

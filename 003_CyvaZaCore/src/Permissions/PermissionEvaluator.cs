@@ -80,6 +80,8 @@ public sealed class PermissionEvaluator
     {
         PermissionMode.Auto => new PermissionDecision(PermissionVerdict.Allow),
         PermissionMode.Plan when tool.IsMutating => new PermissionDecision(PermissionVerdict.Deny, "Plan mode — writes not allowed."),
+        // Leaving plan mode needs the user's approval of the plan.
+        PermissionMode.Plan when tool.Name == "ExitPlanMode" => new PermissionDecision(PermissionVerdict.AskUser),
         PermissionMode.Plan => new PermissionDecision(PermissionVerdict.Allow),
         PermissionMode.AcceptEdits when tool.Name is "Write" or "Edit" or "NotebookEdit" => new PermissionDecision(PermissionVerdict.Allow),
         _ => new PermissionDecision(PermissionVerdict.AskUser),

@@ -122,9 +122,28 @@ public sealed class SqliteSessionStore : ISessionStore, IDisposable
 
         await using var reader = await cmd.ExecuteReaderAsync(ct);
         if (!await reader.ReadAsync(ct))
-            return null;
+            return await GetSessionByPrefixAsync(session_id, ct);
 
         return ReadSession(reader);
+    }
+
+    /// <summary>
+    /// An id shortened as the inline /sessions shows it resolves when exactly one session's id
+    /// starts with it; otherwise null.
+    /// </summary>
+    private async Task<SessionRecord?> GetSessionByPrefixAsync(string prefix, CancellationToken ct)
+    {
+        await using var conn = CreateConnection();
+        await using var cmd = conn.CreateCommand();
+        cmd.CommandText = "SELECT * FROM sessions WHERE substr(id, 1, length($prefix)) = $prefix LIMIT 2";
+        cmd.Parameters.AddWithValue("$prefix", prefix);
+
+        await using var reader = await cmd.ExecuteReaderAsync(ct);
+        if (!await reader.ReadAsync(ct))
+            return null;
+
+        var session = ReadSession(reader);
+        return await reader.ReadAsync(ct) ? null : session;
     }
 
     public async Task<SessionRecord?> GetMostRecentSessionAsync(string working_directory, CancellationToken ct)

@@ -1,5 +1,6 @@
 using System.Text.Json;
 using CyvaZa.Core.Agent;
+using CyvaZa.Core.Config;
 using CyvaZa.Core.Providers;
 using CyvaZa.Core.Tools;
 using Microsoft.Extensions.Logging;
@@ -14,15 +15,21 @@ public sealed class SubAgentRunner
     private readonly IChatClientFactory _client_factory;
     private readonly ToolRegistry _parent_registry;
     private readonly ILoggerFactory _logger_factory;
+    private readonly ToolInvocationMode _tool_invocation_mode;
 
+    /// <summary>
+    /// Sub-agents run in the parent's tool invocation mode.
+    /// </summary>
     public SubAgentRunner(
         IChatClientFactory _client_factory,
         ToolRegistry _parent_registry,
-        ILoggerFactory _logger_factory)
+        ILoggerFactory _logger_factory,
+        ToolInvocationMode _tool_invocation_mode = ToolInvocationMode.Xml)
     {
         this._client_factory = _client_factory;
         this._parent_registry = _parent_registry;
         this._logger_factory = _logger_factory;
+        this._tool_invocation_mode = _tool_invocation_mode;
     }
 
     public async Task<string> RunAsync(
@@ -46,7 +53,10 @@ public sealed class SubAgentRunner
         {
             WorkingDirectory = parent_context.WorkingDirectory,
             Model = model,
-            SystemPrompt = definition.SystemPrompt,
+            // The agent's prompt goes in as the instructions of a prompt that, in Xml mode, also
+            // teaches the sub-agent its own tools.
+            SystemPrompt = SystemPromptBuilder.Build(parent_context.WorkingDirectory, sub_registry, definition.SystemPrompt, tool_invocation_mode: _tool_invocation_mode),
+            ToolInvocationMode = _tool_invocation_mode,
             IsSubAgent = true,
             AllowedToolNames = definition.AllowedTools.ToList(),
             MaxTurns = 50,
@@ -130,6 +140,8 @@ internal sealed class SubAgentToolContext : IToolContext
     public Permissions.PermissionMode CurrentPermissionMode => _parent.CurrentPermissionMode;
 
     public bool IsPlanMode => _parent.IsPlanMode;
+
+    public void SetPermissionMode(Permissions.PermissionMode mode) => _parent.SetPermissionMode(mode);
 
     public Task<Permissions.PermissionDecision> RequestPermissionAsync(
         ToolDescriptor tool,

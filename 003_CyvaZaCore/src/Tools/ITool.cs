@@ -19,6 +19,11 @@ public interface IToolContext
     PermissionMode CurrentPermissionMode { get; }
     bool IsPlanMode { get; }
     /// <summary>
+    /// Switches the session's permission mode as /plan and /mode do; Plan sets IsPlanMode, any
+    /// other mode clears it.
+    /// </summary>
+    void SetPermissionMode(PermissionMode mode);
+    /// <summary>
     /// Tools call this before acting and must honour a Deny, whose reason text explains the
     /// refusal.
     /// </summary>

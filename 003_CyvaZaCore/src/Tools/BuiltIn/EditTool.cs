@@ -43,8 +43,8 @@ public sealed class EditTool : ITool
             return new ToolResult("file_path is required", IsError: true);
         }
 
-        // An empty old_string passes this check; the null checks alone do not exclude it.
-        if (old_string is null)
+        // An empty old_string would match everywhere, so it counts as missing.
+        if (string.IsNullOrEmpty(old_string))
         {
             return new ToolResult("old_string is required", IsError: true);
         }

@@ -21,10 +21,11 @@ public sealed class EnterPlanModeTool : ITool
         ToolCategory.BuiltIn);
 
     /// <summary>
-    /// Only reports progress and returns text; this method itself changes no state.
+    /// Switches the session to plan mode, as /plan does.
     /// </summary>
     public Task<ToolResult> ExecuteAsync(JsonElement input, IToolContext context, CancellationToken cancellation_token)
     {
+        context.SetPermissionMode(Permissions.PermissionMode.Plan);
         context.ReportProgress("Entering plan mode — mutating tools disabled.");
         // The reply tells the model to call ExitPlanMode once the plan is ready.
         return Task.FromResult(new ToolResult(

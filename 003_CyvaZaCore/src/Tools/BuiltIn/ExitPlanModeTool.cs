@@ -38,7 +38,9 @@ public sealed class ExitPlanModeTool : ITool
             return Task.FromResult(new ToolResult("plan content is required", IsError: true));
         }
 
-        // Progress is reported only after the plan passes validation.
+        // The mode changes and progress is reported only after the plan passes validation; a
+        // refused approval never reaches here, so plan mode stays.
+        context.SetPermissionMode(Permissions.PermissionMode.Default);
         context.ReportProgress("Plan mode deactivated. Returning to normal mode.");
 
         return Task.FromResult(new ToolResult(
