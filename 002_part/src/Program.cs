@@ -241,8 +241,8 @@ rootCommand.SetAction(async (result, cancellationToken) =>
     {
         if (costTracker is null)
             return;
-        var now = (costTracker.TotalCostUsd, costTracker.TotalInputTokens, costTracker.TotalOutputTokens);
-        await sessionStore.UpdateCostAsync(sessionId, now.Item1 - recorded.cost, (int)(now.Item2 - recorded.input), (int)(now.Item3 - recorded.output), CancellationToken.None);
+        var now = (cost: costTracker.TotalCostUsd, input: costTracker.TotalInputTokens, output: costTracker.TotalOutputTokens);
+        await sessionStore.UpdateCostAsync(sessionId, now.cost - recorded.cost, (int)(now.input - recorded.input), (int)(now.output - recorded.output), CancellationToken.None);
         recorded = now;
     }
 
