@@ -36,12 +36,15 @@ public sealed class ProgramTests
         return (process.ExitCode, await output + await errors);
     }
 
+    static (string home, string work) Folders(TempDir dir) =>
+        (Directory.CreateDirectory(dir.File("home")).FullName, Directory.CreateDirectory(dir.File("work")).FullName);
+
     [Fact]
     public async Task One_shot_runs_tools_hooks_and_a_custom_agent_saves_the_session_and_continue_extends_it()
     {
         using var server = ModelServer.Start(0);
         using var dir = new TempDir();
-        var (home, work) = (Directory.CreateDirectory(dir.File("home")).FullName, Directory.CreateDirectory(dir.File("work")).FullName);
+        var (home, work) = Folders(dir);
         dir.File("work/.cyvaza/config.json", $$"""
             { "defaultModel": "local/any", "toolInvocationMode": "xml",
               "providers": { "local": { "endpoint": "http://127.0.0.1:{{server.Port}}/v1" } },
@@ -95,7 +98,7 @@ public sealed class ProgramTests
     {
         using var server = ModelServer.Start(0);
         using var dir = new TempDir();
-        var (home, work) = (Directory.CreateDirectory(dir.File("home")).FullName, Directory.CreateDirectory(dir.File("work")).FullName);
+        var (home, work) = Folders(dir);
         dir.File("work/.cyvaza/config.json", $$"""
             { "defaultModel": "local/any", "defaultPermissionMode": "auto",
               "providers": { "local": { "endpoint": "http://127.0.0.1:{{server.Port}}/v1" } },
@@ -124,7 +127,7 @@ public sealed class ProgramTests
     {
         using var server = ModelServer.Start(0);
         using var dir = new TempDir();
-        var (home, work) = (Directory.CreateDirectory(dir.File("home")).FullName, Directory.CreateDirectory(dir.File("work")).FullName);
+        var (home, work) = Folders(dir);
         dir.File("work/.cyvaza/config.json", $$"""
             { "defaultModel": "azure-openai/any",
               "providers": { "azure-openai": { "endpoint": "http://127.0.0.1:{{server.Port}}/", "apiKey": "none" } } }

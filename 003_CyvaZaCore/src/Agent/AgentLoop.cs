@@ -476,7 +476,7 @@ public sealed class AgentLoop
             typed[name] = type switch
             {
                 "integer" or "number" when decimal.TryParse(value, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out var number) => number,
-                "boolean" when bool.TryParse(value.Trim(), out var flag) => flag,
+                "boolean" when bool.TryParse(value, out var flag) => flag,
                 _ => value,
             };
         }
