@@ -194,11 +194,11 @@ public sealed class TuiToolContext : IToolContext
             // 77 characters plus "..." keeps the text at 80.
             return text.Length <= 80 ? $"Bash: {text}" : $"Bash: {text[..77]}...";
         }
-        if (tool.Name is "Write" or "Edit" && input.TryGetProperty("file_path", out var path))
+        if (tool.Name is "Read" or "Write" or "Edit" && input.TryGetProperty("file_path", out var path))
             return $"{tool.Name}: {path.GetString()}";
         // The plan is shown whole, so the user approves what they read.
         if (tool.Name == "ExitPlanMode" && input.TryGetProperty("plan", out var plan))
-            return plan.GetString() ?? tool.Name;
+            return $"{tool.Name}: {plan.GetString()}";
         return tool.Name;
     }
 

@@ -1,14 +1,18 @@
 using System.Reflection;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Threading.Channels;
 using CyvaZa.Core.Agent;
 using CyvaZa.Core.Permissions;
 using CyvaZa.Core.Providers;
+using CyvaZa.Core.Session;
 using CyvaZa.Stubs;
 using CyvaZa.Tests.Core;
 using CyvaZa.Tui;
+using CyvaZa.Tui.Views;
 using Microsoft.Extensions.AI;
 using ZalviLor.Terminal;
+using ZalviLor.Terminal.UI;
 using ZalviLor.Terminal.UI.Geometry;
 using ZalviLor.Terminal.UI.Layout;
 using ZalviLor.Terminal.UI.Rendering;
@@ -55,6 +59,26 @@ sealed class TuiRig : IDisposable
             if (waited > 30_000) throw new TimeoutException();
             await Task.Delay(20);
         }
+    }
+
+    /// <summary>The rows a visual draws at width × height, trailing blanks trimmed, empty rows left out.</summary>
+    public static List<string> Rows(Visual visual, int width = 80, int height = 40)
+    {
+        visual.Measure(new LayoutConstraints(0, width, 0, height));
+        visual.Arrange(new Rectangle(0, 0, width, height));
+        var buffer = new CellBuffer(width, height);
+        visual.Render(buffer);
+        return Enumerable.Range(0, height).Select(y => string.Concat(Enumerable.Range(0, width - 1).Select(x => buffer[x, y].Rune)).TrimEnd()).Where(r => r.Length > 0).ToList();
+    }
+
+    /// <summary>What the inline front end prints to stdout meanwhile, as lines without ANSI sequences.</summary>
+    public static async Task<List<string>> Printed(Func<Task> write)
+    {
+        var (previous, captured) = (Console.Out, new StringWriter());
+        Console.SetOut(captured);
+        try { await write(); }
+        finally { Console.SetOut(previous); }
+        return Regex.Replace(captured.ToString(), @"\e\[[0-9;?]*[A-Za-z]", "").Split('\n').Select(l => l.TrimEnd()).ToList();
     }
 
     public static object? Field(object target, string name) =>
@@ -115,7 +139,7 @@ public class TuiTests
         app.OnSessionSave += () => { saves++; return Task.CompletedTask; };
         var permissions = new List<string>();
         var ask_permission = rig.Context.OnPermissionRequest!;
-        rig.Context.OnPermissionRequest = (tool, display, patterns) => { permissions.Add($"{tool}: {display}"); return ask_permission(tool, display, patterns); };
+        rig.Context.OnPermissionRequest = (tool, display, patterns) => { permissions.Add(display); return ask_permission(tool, display, patterns); };
         var run = app.RunAsync(rig.Stop.Token);
         PermissionMode Mode() => (PermissionMode)TuiRig.Field(app, "_current_mode")!;
         async Task Prompt(string text, int save)
@@ -186,12 +210,7 @@ public class TuiTests
         submit.Invoke(app, ["  blue "]);
         await (Task)TuiRig.Field(app, "_agent_task")!;
 
-        var log = ((CyvaZa.Tui.Views.ChatView)TuiRig.Field(app, "_chat")!).Log;
-        log.Measure(new LayoutConstraints(0, 80, 0, 40));
-        log.Arrange(new Rectangle(0, 0, 80, 40));
-        var buffer = new CellBuffer(80, 40);
-        log.Render(buffer);
-        var rows = Enumerable.Range(0, 40).Select(y => string.Concat(Enumerable.Range(0, 79).Select(x => buffer[x, y].Rune)).TrimEnd()).Where(r => r.Length > 0).ToList();
+        var rows = TuiRig.Rows(((ChatView)TuiRig.Field(app, "_chat")!).Log);
         // The "\n" the model puts between its two calls streams as a bare "●" row, left out here.
         Assert.Equal([
             "> call Read {\"file_path\":\"a.txt\"}", "  call AskUserQuestion {\"question\":\"Color?\"}",
@@ -199,5 +218,103 @@ public class TuiTests
             "● AskUserQuestion(Color?) …", "Color?", "> blue", "● AskUserQuestion(Color?)",
             "● Tool results:", "│ Read: 1    hello", "│ AskUserQuestion: User responded: blue"], rows.Where(r => r != "●"));
         Assert.True(saved);
+    }
+
+    /// <summary>Each call drawn by the fullscreen ChatView (rows) and by the inline writer (printed lines).</summary>
+    static async Task<(List<string> chat, List<string> inline)> ToolCalls(params (string name, string input, string result)[] calls)
+    {
+        var (chat, writer) = (new ChatView(), new InlineOutputWriter());
+        foreach (var (name, input, result) in calls)
+        {
+            chat.AppendToolCallStart(name, input);
+            chat.AppendToolCallComplete(name, new(result));
+        }
+        var inline = await TuiRig.Printed(async () =>
+        {
+            foreach (var (name, input, result) in calls)
+            {
+                writer.WriteToolCallStart(name, input);
+                writer.WriteToolCallComplete(name, new(result));
+            }
+        });
+        return (TuiRig.Rows(chat.Log), inline);
+    }
+
+    [Fact]
+    public async Task Tool_inputs_are_drawn_decoded_from_their_json()
+    {
+        var (chat, inline) = await ToolCalls(
+            ("Bash", "{\"command\":\"echo hi \\u003E out.txt\"}", "hi"),
+            ("Write", "{\"file_path\":\"a.txt\",\"content\":\"one\\ntwo\"}", "ok"),
+            ("Edit", "{\"file_path\":\"e.txt\",\"old_string\":\"alpha\",\"new_string\":\"BETA one\\nBETA two\"}", "ok"));
+        foreach (var shown in new[] { chat, inline })
+            Assert.Subset(shown.ToHashSet(), new HashSet<string> {"● Bash(echo hi > out.txt)", "  ⎿ wrote a.txt (2 lines)", "  ⎿ + BETA one", "  ⎿ + BETA two" });
+    }
+
+    [Fact]
+    public async Task Refused_write_and_edit_show_the_refusal_instead_of_the_summary_or_diff()
+    {
+        const string denied = "Permission denied: Denied by user.";
+        var (chat, inline) = await ToolCalls(
+            ("Write", "{\"file_path\":\"c.txt\",\"content\":\"c\"}", denied),
+            ("Edit", "{\"file_path\":\"e.txt\",\"old_string\":\"a\",\"new_string\":\"b\"}", denied));
+        foreach (var shown in new[] { chat, inline })
+        {
+            Assert.Equal(2, shown.Count(l => l == $"  ⎿ {denied}"));
+            Assert.DoesNotContain(shown, l => l.Contains("wrote") || l.Contains("⎿ -") || l.Contains("⎿ +"));
+        }
+    }
+
+    [Fact]
+    public async Task Permission_prompts_name_the_tool_once_with_its_target()
+    {
+        using var rig = new TuiRig(PermissionMode.Default);
+        var registry = Core.Core.Registry();
+        async Task Ask(string tool, object input) =>
+            await rig.Context.RequestPermissionAsync(registry.GetTool(tool)!.Descriptor, Core.Core.Json(input), rig.Stop.Token);
+
+        var overlay = new PermissionOverlay();
+        rig.Context.OnPermissionRequest = overlay.ShowAsync;
+        var asked = Ask("Write", new { file_path = "a.txt", content = "x" });
+        var fullscreen = TuiRig.Rows(overlay.Visual);
+        overlay.Deny();
+        await asked;
+
+        rig.Context.OnPermissionRequest = (tool, display, patterns) => InlinePermissionPrompt.ShowAsync(tool, display, patterns, rig.Stop.Token);
+        var inline = string.Join("\n", await TuiRig.Printed(async () =>
+        {
+            TuiRig.Type("\e");
+            await Ask("Edit", new { file_path = "e.txt", old_string = "a", new_string = "b" });
+            TuiRig.Type("\e");
+            await Ask("Read", new { file_path = "r.txt" });
+        }));
+
+        Assert.Contains(fullscreen, r => r.Contains("│Write: a.txt") || r.Contains("│ Write: a.txt"));
+        Assert.DoesNotContain("Write: Write", string.Join("\n", fullscreen));
+        Assert.Contains("Edit: e.txt", inline);
+        Assert.Contains("Read: r.txt", inline);
+        Assert.DoesNotContain("Edit: Edit", inline);
+    }
+
+    [Fact]
+    public async Task Welcome_lists_recent_sessions_only_when_another_exists_and_its_box_closes_evenly()
+    {
+        SessionRecord[] current = [new("s1", "/w", "local/any", "now", DateTime.Now, DateTime.Now, 0, 0, 0)];
+        var chat = new ChatView();
+        chat.AppendWelcomeWithSessions("local/any", "Default", current, "s1");
+        var rows = TuiRig.Rows(chat.Log);
+        var inline = await TuiRig.Printed(async () => new InlineOutputWriter().WriteWelcome("local/any", "Default", current, "s1"));
+
+        Assert.DoesNotContain("Recent sessions:", rows.Concat(inline));
+        Assert.Single(rows.Take(3).Select(r => r.Length).Distinct());
+    }
+
+    [Fact]
+    public void Slash_command_popup_lines_up_the_descriptions()
+    {
+        var popup = new SlashCommandPopup();
+        popup.OnInputChanged("/");
+        var rows = TuiRig.Rows(popup.Visual);
+        Assert.Single(new[] { "Show available", "Clear conversation", "Browse sessions", "Exit" }.Select(d => rows.Single(r => r.Contains(d)).IndexOf(d)).Distinct());
     }
 }

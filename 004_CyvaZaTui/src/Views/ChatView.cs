@@ -1,4 +1,5 @@
 using System.Text;
+using System.Text.Json;
 
 using ZalviLor.Terminal.UI.Controls;
 
@@ -170,16 +171,18 @@ public sealed class ChatView
             var args = FormatToolArgs(name, input);
             // Durations under 0.1 s are omitted; 1.26 s shows as "(1.3s)".
             var durationSuffix = elapsed.TotalSeconds >= 0.1 ? $" [{"#64748b"}]({elapsed.TotalSeconds:F1}s)[/]" : "";
-            var glyphColor = result.IsError ? "#ef4444" : "#ec4899";
+            // A refused call did not run, so it is drawn like an error: the refusal, not its body.
+            var refused = result.IsError || result.Content.StartsWith("Permission denied:", StringComparison.Ordinal);
+            var glyphColor = refused ? "#ef4444" : "#ec4899";
             var headerLine = string.IsNullOrEmpty(args)
                 ? $"[{glyphColor}]{AssistantGlyph}[/] [bold]{EscapeMarkup(name)}[/]{durationSuffix}"
                 : $"[{glyphColor}]{AssistantGlyph}[/] [bold]{EscapeMarkup(name)}[/]([{"#94a3b8"}]{EscapeMarkup(args)}[/]){durationSuffix}";
             Log.AppendMarkupLine(headerLine);
 
-            // Error — show red subtree, no diff body
-            if (result.IsError)
+            // Error or refusal — show red subtree, no diff body
+            if (refused)
             {
-                // Errors replace the tool body entirely, including the Edit diff.
+                // Errors and refusals replace the tool body entirely, including the Edit diff.
                 AppendErrorSubtree(result.Content);
                 return;
             }
@@ -234,14 +237,14 @@ public sealed class ChatView
 
         // Header box
         Log.AppendMarkupLine($"[{border_color}]╭─[/] [bold {brand_color}]✻ Welcome to cyvaza[/] [{border_color}]{new string('─', 36)}╮[/]");
-        Log.AppendMarkupLine($"[{border_color}]│[/]  [{muted}]Type [/][{brand_color}]/[/][{muted}] for commands, [/][{brand_color}]@[/][{muted}] for files, [/][{brand_color}]![/][{muted}] for shell.[/]    [{border_color}]│[/]");
+        Log.AppendMarkupLine($"[{border_color}]│[/]  [{muted}]Type [/][{brand_color}]/[/][{muted}] for commands, [/][{brand_color}]@[/][{muted}] for files, [/][{brand_color}]![/][{muted}] for shell.[/]          [{border_color}]│[/]");
         Log.AppendMarkupLine($"[{border_color}]╰{new string('─', 58)}╯[/]");
         Log.AppendMarkupLine("");
 
         // Brand line
         Log.AppendMarkupLine($"[bold {brand_color}]cyvaza[/]  [{muted}]{EscapeMarkup(model)}  •  {EscapeMarkup(mode)}[/]");
 
-        if (recent_sessions.Count > 0)
+        if (recent_sessions.Any(s => s.Id != current_session_id))
         {
             Log.AppendMarkupLine("");
             Log.AppendMarkupLine($"[{muted}]Recent sessions:[/]");
@@ -619,8 +622,9 @@ public sealed class ChatView
         try
         {
             // A plain text scan, not a parser: it matches the first occurrence of the quoted key
-            // anywhere, including inside values, and stops at the first quote, so escaped quotes
-            // truncate the value and non-string values take the next string found.
+            // anywhere, including inside values, and stops at the first quote, so a value holding an
+            // escaped quote (\") comes back null and non-string values take the next string found.
+            // The found text is decoded, so \n and \u003E come back as a newline and ">".
             var key_idx = json.IndexOf($"\"{key}\"", StringComparison.Ordinal);
             if (key_idx < 0) return null;
             var colon = json.IndexOf(':', key_idx + key.Length + 2);
@@ -629,7 +633,7 @@ public sealed class ChatView
             if (open < 0) return null;
             var close = json.IndexOf('"', open + 1);
             if (close < 0) return null;
-            return json[(open + 1)..close];
+            return JsonSerializer.Deserialize<string>(json[open..(close + 1)]);
         }
         catch
         {

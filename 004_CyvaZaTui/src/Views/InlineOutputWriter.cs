@@ -1,4 +1,5 @@
 using System.Text;
+using System.Text.Json;
 using CyvaZa.Core.Tools;
 using ZalviLor.Terminal;
 using ZalviLor.Terminal.UI;
@@ -156,7 +157,9 @@ public sealed class InlineOutputWriter
                 ? $" [#64748b]({elapsed.TotalSeconds:F1}s)[/]"
                 : "";
 
-            string dot = result.IsError ? "#ef4444" : "#ec4899";
+            // A refused call did not run, so it is drawn like an error: the refusal, not its body.
+            bool refused = result.IsError || result.Content.StartsWith("Permission denied:", StringComparison.Ordinal);
+            string dot = refused ? "#ef4444" : "#ec4899";
             string header = string.IsNullOrEmpty(args)
                 ? $"[{dot}]{AssistantGlyph}[/] [bold]{EscapeMarkup(name)}[/]{timing}"
                 : $"[{dot}]{AssistantGlyph}[/] [bold]{EscapeMarkup(name)}[/]([#94a3b8]{EscapeMarkup(args)}[/]){timing}";
@@ -164,7 +167,7 @@ public sealed class InlineOutputWriter
             WriteMarkupLine(header);
 
             // Subtree content
-            if (result.IsError)
+            if (refused)
             {
                 WriteErrorSubtree(result.Content);
                 return;
@@ -204,7 +207,7 @@ public sealed class InlineOutputWriter
         // expected to run while no reply is streaming.
         WriteMarkupLine($"[bold #ec4899]lr-agent[/]  [#64748b]{EscapeMarkup(model)}  •  {EscapeMarkup(mode)}[/]");
 
-        if (recent_sessions.Count > 0)
+        if (recent_sessions.Any(s => s.Id != current_session_id))
         {
             WriteMarkupLine("");
             WriteMarkupLine("[#64748b]Recent sessions:[/]");
@@ -508,8 +511,7 @@ public sealed class InlineOutputWriter
         string path = ExtractPath(input);
         string? content = ExtractJsonString(input, "content");
         // Counts newlines plus one, so "a\nb" gives 2 lines and an empty content gives 1. A
-        // missing key gives 0. Because the extracted value is undecoded, escaped "\n" sequences
-        // are not counted.
+        // missing key gives 0.
         int line_count = content == null ? 0 : content.Replace("\r", "").Count(c => c == '\n') + 1;
         return $"wrote {path} ({line_count} lines)";
     }
@@ -536,8 +538,8 @@ public sealed class InlineOutputWriter
         {
             // This is a plain text search and not a JSON parse. It takes the first quoted
             // occurrence of the key anywhere in the input, including inside another value. It
-            // stops at the next quote, so escaped quotes cut the value short, and sequences such
-            // as \n come back undecoded.
+            // stops at the next quote, so a value holding an escaped quote (\") comes back null;
+            // the found text is decoded, so \n and \u003E come back as a newline and ">".
             int key_idx = json.IndexOf("\"" + key + "\"", StringComparison.Ordinal);
             if (key_idx < 0) return null;
             // The search skips the key and its two quotes, so for key "path" it starts 6
@@ -550,7 +552,7 @@ public sealed class InlineOutputWriter
             if (val_start < 0) return null;
             int val_end = json.IndexOf('"', val_start + 1);
             if (val_end < 0) return null;
-            return json[(val_start + 1)..val_end];
+            return JsonSerializer.Deserialize<string>(json[val_start..(val_end + 1)]);
         }
         catch
         {

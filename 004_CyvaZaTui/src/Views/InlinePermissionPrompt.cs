@@ -55,7 +55,7 @@ public static class InlinePermissionPrompt
         var root = new VStack(
             new Rule(),
             new Markup("[bold #ec4899]Permission required[/]"),
-            new Markup($"{InlineOutputWriter.EscapeMarkup(tool_name)}: {InlineOutputWriter.EscapeMarkup(display)}"),
+            new Markup(InlineOutputWriter.EscapeMarkup(display)),
             new TextBlock(""),
             new Markup(RenderOptions),
             new TextBlock(""),

@@ -68,7 +68,7 @@ public sealed class PermissionOverlay
 
         // An empty list falls back to the defaults so Confirm always has index 0 to resolve.
         _patterns = patterns.Length > 0 ? patterns : ["Allow once", "Deny"];
-        _display.Value  = tool_name + ": " + display;
+        _display.Value  = display;
         _selected.Value = 0;
         // The selection is reset to 0 on every show, and the version bump forces a repaint of the
         // options.
