@@ -140,6 +140,7 @@ public sealed class SlashCommandPopup
             var is_sel  = i == sel;
             var indent  = is_sel ? "❯" : " ";
             var cmd_col = is_sel ? "#ec4899" : "#f472b6";
+            // Commands are padded to the longest one, "/sessions", so the descriptions line up.
             sb.Append($"[{cmd_col}]{indent} {ChatView.EscapeMarkup(cmd.PadRight(9))}[/]  [{"#64748b"}]{ChatView.EscapeMarkup(desc)}[/]");
         }
         // For example, 12 candidates show 10 rows plus "… 2 more".
