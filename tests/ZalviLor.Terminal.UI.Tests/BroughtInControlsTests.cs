@@ -59,6 +59,24 @@ public class BroughtInControlsTests
     }
 
     [Fact]
+    public void Disabled_button_and_checkbox_ignore_clicks()
+    {
+        var clicks = 0;
+        var button = new Button(new TextBlock("OK")).Click(() => clicks++).IsEnabled(false);
+        var box = new CheckBox("Accept").IsEnabled(false);
+        var root = new VStack(button, box);
+        Draw(root, 10, 2);
+        var router = new InputRouter(root);
+
+        router.RoutePointer(Mouse(TerminalInputKind.MouseDown), 1, 0);
+        router.RoutePointer(Mouse(TerminalInputKind.MouseUp), 1, 0);
+        router.RoutePointer(Mouse(TerminalInputKind.MouseDown), 0, 1);
+
+        Assert.Equal(0, clicks);
+        Assert.False(box.IsChecked);
+    }
+
+    [Fact]
     public void VSplitter_places_panes_side_by_side_by_ratio_within_the_pane_minimums()
     {
         var splitter = new VSplitter(new TextBlock("left"), new TextBlock("right"));
@@ -68,6 +86,23 @@ public class BroughtInControlsTests
         Assert.Equal(["lef│right"], Draw(splitter, 9, 1));
         splitter.Ratio(1).MinFirst(0).MinSecond(6);
         Assert.Equal(["le│right"], Draw(splitter, 9, 1));
+    }
+
+    [Fact]
+    public void VSplitter_bar_dragged_with_the_left_button_moves_the_bound_ratio_within_the_minimums()
+    {
+        var ratio = new State<double>(0.5);
+        var splitter = new VSplitter(new TextBlock("left"), new TextBlock("right")).MinFirst(3).Ratio(ratio);
+        Draw(splitter, 11, 1);
+        var router = new InputRouter(splitter);
+
+        router.RoutePointer(Mouse(TerminalInputKind.MouseDown), 5, 0);
+        router.RoutePointer(Mouse(TerminalInputKind.MouseMove), 1, 0);
+        Assert.Equal(0.3, ratio.Value, 6);
+        router.RoutePointer(Mouse(TerminalInputKind.MouseUp), 7, 0);
+
+        Assert.Equal(0.7, ratio.Value, 6);
+        Assert.Equal(["left   │rig"], Draw(splitter, 11, 1));
     }
 
     [Fact]

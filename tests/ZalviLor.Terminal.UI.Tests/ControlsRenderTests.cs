@@ -73,6 +73,17 @@ public class ControlsRenderTests
     }
 
     [Fact]
+    public void Button_label_sits_on_the_face_colour_and_a_focused_button_on_another()
+    {
+        var button = new Button(new TextBlock("OK"));
+        Assert.Equal(Theme.Default.ControlFill, Draw(button, 4)[1, 0].Style.Background);
+
+        button.HasFocus = true;
+
+        Assert.NotEqual(Theme.Default.ControlFill, Draw(button, 4)[1, 0].Style.Background);
+    }
+
+    [Fact]
     public async Task Spinner_draws_in_tone_colour_and_keeps_invalidating_while_rendered()
     {
         var root = new HStack(new Spinner().Tone(ControlTone.Accent), new Markup("[dim]wait[/]")).Spacing(1);

@@ -167,6 +167,22 @@ public class UiCoreTests
     }
 
     [Fact]
+    public void Center_and_centre_or_end_aligned_children_keep_their_size_under_the_root_minimum()
+    {
+        var centred = new Box(2, 1);
+        var end = new Box(2, 1).HorizontalAlignment(Align.End);
+        var middle = new Box(2, 1).HorizontalAlignment(Align.Center).VerticalAlignment(Align.Center);
+
+        FrameWriter.Render(new Center(centred), 6, 3, fillHeight: true);
+        FrameWriter.Render(new VStack(end), 6, 3, fillHeight: true);
+        FrameWriter.Render(new ZStack(middle), 6, 3, fillHeight: true);
+
+        Assert.Equal(new Rectangle(2, 1, 2, 1), centred.Bounds);
+        Assert.Equal(new Rectangle(4, 0, 2, 1), end.Bounds);
+        Assert.Equal(new Rectangle(2, 1, 2, 1), middle.Bounds);
+    }
+
+    [Fact]
     public void VStack_shrinks_children_to_their_minimum_then_cuts_the_last()
     {
         var first = new Box(1, 4, minHeight: 3);

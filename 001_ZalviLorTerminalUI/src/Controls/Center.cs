@@ -19,7 +19,8 @@ public sealed class Center : ContentVisual
     /// <inheritdoc />
     protected override SizeHints MeasureCore(in LayoutConstraints constraints)
     {
-        var content = Content?.Measure(constraints) ?? SizeHints.Fixed(Size.Zero);
+        // The content gets no minimum: taking on the slot's minimum would leave nothing to centre.
+        var content = Content?.Measure(new LayoutConstraints(0, constraints.MaxWidth, 0, constraints.MaxHeight)) ?? SizeHints.Fixed(Size.Zero);
         return SizeHints.Flex(content.Min, content.Natural, new Size(int.MaxValue, int.MaxValue), 1, 1, content.FlexShrinkX, content.FlexShrinkY);
     }
 

@@ -1,4 +1,5 @@
 using ZalviLor.Terminal.UI.Geometry;
+using ZalviLor.Terminal.UI.Input;
 using ZalviLor.Terminal.UI.Layout;
 using ZalviLor.Terminal.UI.Rendering;
 
@@ -9,11 +10,12 @@ namespace ZalviLor.Terminal.UI.Controls;
 /// by side behind a vertical bar when <see cref="SplitOrientation"/> is <see cref="Orientation.Vertical"/>, else one
 /// above the other. <see cref="Ratio"/> is the first pane's share of the space left beside the bar;
 /// <see cref="MinFirst"/> and <see cref="MinSecond"/> keep each pane that long while there is room (the first wins
-/// when there is not).
+/// when there is not). Dragging the bar with the left button sets <see cref="Ratio"/>.
 /// </summary>
 public abstract partial class Splitter : Visual
 {
     private int _barStart;
+    private bool _dragging;
 
     /// <summary>
     /// Initializes a splitter with a one-cell bar at the middle that fills the space given to it.
@@ -140,6 +142,39 @@ public abstract partial class Splitter : Visual
                 }
             }
         }
+    }
+
+    /// <inheritdoc />
+    protected override void OnPointerPressed(PointerEventArgs e)
+    {
+        var along = (SplitOrientation == Orientation.Vertical ? e.UiX - Bounds.X : e.UiY - Bounds.Y) - _barStart;
+        if (e.Button == TerminalMouseButton.Left && along >= 0 && along < BarSize)
+        {
+            _dragging = true;
+            e.Handled = true;
+        }
+    }
+
+    /// <inheritdoc />
+    protected override void OnPointerMoved(PointerEventArgs e)
+    {
+        var sideBySide = SplitOrientation == Orientation.Vertical;
+        var length = sideBySide ? Bounds.Width : Bounds.Height;
+        var available = length - Math.Clamp(BarSize, 0, length);
+        if (_dragging && available > 0)
+        {
+            // The bar starts at the pointer, kept within the pane minimums as ArrangeCore keeps it.
+            var firstLength = sideBySide ? e.UiX - Bounds.X : e.UiY - Bounds.Y;
+            firstLength = Math.Clamp(Math.Max(Math.Min(firstLength, available - Math.Max(0, MinSecond)), MinFirst), 0, available);
+            Ratio = (double)firstLength / available;
+        }
+    }
+
+    /// <inheritdoc />
+    protected override void OnPointerReleased(PointerEventArgs e)
+    {
+        OnPointerMoved(e);
+        _dragging = false;
     }
 
     private IEnumerable<Visual> Panes()

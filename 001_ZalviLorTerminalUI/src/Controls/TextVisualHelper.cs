@@ -88,12 +88,14 @@ internal static class TextVisualHelper
     }
 
     /// <summary>
-    /// Writes a rune, keeping the background already in the cell when <paramref name="style"/> sets none.
+    /// Writes a rune, keeping the background the cell shows (an inverse cell's foreground) when
+    /// <paramref name="style"/> sets none.
     /// </summary>
     public static void DrawRune(CellBuffer buffer, int x, int y, Rune rune, Style style)
     {
         if (style.Background is null && (uint)x < (uint)buffer.Width && (uint)y < (uint)buffer.Height
-            && buffer[x, y].Style.Background is { } background)
+            && buffer[x, y].Style is var under
+            && ((under.TextStyle & TextStyle.Inverse) != 0 ? under.Foreground : under.Background) is { } background)
         {
             style = style.WithBackground(background);
         }

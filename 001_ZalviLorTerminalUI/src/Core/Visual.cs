@@ -526,8 +526,11 @@ public abstract partial class Visual : DispatcherObject
             finalRect.Y + margin.Top,
             Math.Max(0, finalRect.Width - margin.Horizontal),
             Math.Max(0, finalRect.Height - margin.Vertical));
-        var (x, width) = Place(slot.X, slot.Width, DesiredSize.Width - margin.Horizontal, MinWidth, MaxWidth, HorizontalAlignment);
-        var (y, height) = Place(slot.Y, slot.Height, DesiredSize.Height - margin.Vertical, MinHeight, MaxHeight, VerticalAlignment);
+        // Centre and end placement use the natural size: the parent's minimum, which DesiredSize takes on, would
+        // leave no room to align in.
+        var natural = DesiredHints.Natural;
+        var (x, width) = Place(slot.X, slot.Width, (HorizontalAlignment is Align.Center or Align.End ? natural : DesiredSize).Width - margin.Horizontal, MinWidth, MaxWidth, HorizontalAlignment);
+        var (y, height) = Place(slot.Y, slot.Height, (VerticalAlignment is Align.Center or Align.End ? natural : DesiredSize).Height - margin.Vertical, MinHeight, MaxHeight, VerticalAlignment);
         Bounds = new Rectangle(x, y, width, height);
         ArrangeCore(Bounds);
 

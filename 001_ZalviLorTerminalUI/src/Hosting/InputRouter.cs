@@ -78,7 +78,7 @@ internal sealed class InputRouter
     /// <summary>
     /// Routes a mouse event at a cell of the UI: presses and wheel steps go to the deepest visual under the
     /// pointer and bubble up until handled (a press also focuses the nearest focusable visual); moves and the
-    /// release go to the visual that took the press, else to the one under the pointer.
+    /// release go to the visual that took the press, else to the one under the pointer. Disabled visuals get none.
     /// </summary>
     public void RoutePointer(TerminalInputEvent input, int uiX, int uiY)
     {
@@ -98,7 +98,11 @@ internal sealed class InputRouter
 
                 for (var visual = hit; visual is not null && !args.Handled; visual = visual.Parent)
                 {
-                    visual.ProcessPointerPressed(args);
+                    if (visual.IsEnabled)
+                    {
+                        visual.ProcessPointerPressed(args);
+                    }
+
                     _captured = args.Handled ? visual : null;
                 }
 
@@ -106,7 +110,10 @@ internal sealed class InputRouter
             case TerminalInputKind.MouseWheel:
                 for (var visual = hit; visual is not null && !args.Handled; visual = visual.Parent)
                 {
-                    visual.ProcessPointerWheel(args);
+                    if (visual.IsEnabled)
+                    {
+                        visual.ProcessPointerWheel(args);
+                    }
                 }
 
                 break;
@@ -125,10 +132,18 @@ internal sealed class InputRouter
                     }
                 }
 
-                (_captured ?? hit)?.ProcessPointerMoved(args);
+                if ((_captured ?? hit) is { IsEnabled: true } moved)
+                {
+                    moved.ProcessPointerMoved(args);
+                }
+
                 break;
             case TerminalInputKind.MouseUp:
-                (_captured ?? hit)?.ProcessPointerReleased(args);
+                if ((_captured ?? hit) is { IsEnabled: true } released)
+                {
+                    released.ProcessPointerReleased(args);
+                }
+
                 _captured = null;
                 break;
         }

@@ -29,8 +29,8 @@ public sealed record ButtonStyle : IStyle<ButtonStyle>
 
     /// <summary>
     /// Resolves the face style of the button: the face colour (from the tone, or the control fill of the current
-    /// state) as both foreground and background, bold while focused; disabled buttons use
-    /// <see cref="Theme.Disabled"/>.
+    /// state; <see cref="Theme.FocusBorder"/> while focused) as both foreground and background, bold while focused;
+    /// disabled buttons use <see cref="Theme.Disabled"/>.
     /// </summary>
     public Style Resolve(Theme theme, bool enabled, bool focused, bool hovered, bool pressed, ControlTone tone)
     {
@@ -38,6 +38,7 @@ public sealed record ButtonStyle : IStyle<ButtonStyle>
         var face = !enabled
             ? theme.Disabled
             : pressed ? theme.ControlFillPressed
+            : focused ? theme.FocusBorder
             : tone != ControlTone.Default ? theme.GetToneColor(tone)
             : hovered ? theme.ControlFillHover
             : theme.ControlFill;
