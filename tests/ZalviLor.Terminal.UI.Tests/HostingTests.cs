@@ -1,3 +1,4 @@
+using System.Runtime.CompilerServices;
 using System.Text;
 using ZalviLor.Terminal;
 using ZalviLor.Terminal.UI.Commands;
@@ -123,6 +124,34 @@ public class HostingTests
 
         Assert.Equal("\e[0;1;38;2;255;0;0mHi\e[0m x\n\e[0;3m\u4e2d\e[0m", text);
     }
+
+    [Fact]
+    public void Readme_example_is_this_code_and_its_button_updates_the_bound_text()
+    {
+        var clicks = 0;
+        var status = new State<string?>("Not clicked yet");
+        var root = new VStack(
+            new TextBlock().Text(status),
+            new Button(new TextBlock("Click me")).Click(() => status.Value = $"Clicked {++clicks} time(s)"),
+            new CheckBox("Remember me"));
+        var router = new InputRouter(root);
+
+        router.RouteKey(TerminalInputEvent.ForKey(TerminalKey.Enter));
+        router.RouteKey(TerminalInputEvent.ForKey(TerminalKey.Tab));
+        router.RouteKey(TerminalInputEvent.ForKey(TerminalKey.Space));
+
+        Assert.Equal(("Clicked 1 time(s)", true), (status.Value, ((CheckBox)root.Children[2]).IsChecked));
+        Assert.Contains("""
+            var root = new VStack(
+                new TextBlock().Text(status),
+                new Button(new TextBlock("Click me")).Click(() => status.Value = $"Clicked {++clicks} time(s)"),
+                new CheckBox("Remember me"));
+
+            await new TerminalApp(root) { EnableMouse = true }.RunAsync();
+            """, File.ReadAllText(Path.Combine(SourceFolder(), "../../README.md")));
+    }
+
+    private static string SourceFolder([CallerFilePath] string path = "") => Path.GetDirectoryName(path)!;
 
     private sealed class KeyProbe : Visual
     {
