@@ -86,7 +86,7 @@ public sealed partial class InlineApp
         editor.Accepted((_, e) => { answer = e.Text; done = true; });
         editor.Canceled((_, _) => done = true);
         await TerminalExtensions.LiveAsync(
-            editor, () => done ? TerminalLoopResult.Stop : TerminalLoopResult.Continue, new TerminalLiveOptions(), ct);
+            editor, () => done ? TerminalLoopResult.Stop : TerminalLoopResult.Continue, new TerminalLiveOptions { EnableMouse = false }, ct);
         return answer;
     }
 

@@ -3,6 +3,8 @@ using ZalviLor.Terminal;
 using ZalviLor.Terminal.UI.Commands;
 using ZalviLor.Terminal.UI.Controls;
 using ZalviLor.Terminal.UI.Input;
+using ZalviLor.Terminal.UI.Rendering;
+using ZalviLor.Terminal.UI.Styling;
 
 namespace ZalviLor.Terminal.UI.Tests;
 
@@ -122,6 +124,65 @@ public class HostingTests
         var text = FrameWriter.ToAnsi(FrameWriter.Render(frame, 10, int.MaxValue, fillHeight: false));
 
         Assert.Equal("\e[0;1;38;2;255;0;0mHi\e[0m x\n\e[0;3m\u4e2d\e[0m", text);
+    }
+
+    private static async Task<string> Output(Func<Task> run)
+    {
+        var console = Console.Out;
+        var output = new StringWriter();
+        Console.SetOut(output);
+        try
+        {
+            await run();
+        }
+        finally
+        {
+            Console.SetOut(console);
+        }
+
+        return output.ToString();
+    }
+
+    [Fact]
+    public async Task Mouse_reporting_is_on_unless_the_caller_turns_it_off()
+    {
+        var app = new TerminalApp(new TextBlock("x"));
+        Assert.Contains("\e[?1000h", await Output(() => { var run = app.RunAsync(); app.Stop(); return run; }));
+        Assert.Contains("\e[?1000h", await Output(() => new TextBlock("x").LiveAsync(() => TerminalLoopResult.Stop)));
+        var off = new TerminalLiveOptions { EnableMouse = false };
+        Assert.DoesNotContain("\e[?1000h", await Output(() => new TextBlock("x").LiveAsync(() => TerminalLoopResult.Stop, off)));
+    }
+
+    [Fact]
+    public async Task Dragging_over_selectable_text_selects_it_the_release_copies_it_and_a_click_clears_it()
+    {
+        var log = new LogControl().IsSelectable(toggle: true).FollowTail(toggle: true);
+        for (var i = 0; i < 5; i++)
+        {
+            log.AppendMarkupLine($"line {i}");
+        }
+
+        var router = new InputRouter(log);
+        CellBuffer Draw() => FrameWriter.Render(log, 10, 3, fillHeight: true);
+        Task Mouse(TerminalInputKind kind, int x, int y)
+        {
+            router.RoutePointer(new TerminalInputEvent(kind, Button: TerminalMouseButton.Left), x, y);
+            return Task.CompletedTask;
+        }
+
+        // Shown: "line 2", "line 3", "line 4" beside the scroll bar (column 9), which a selection leaves out.
+        Draw();
+        await Mouse(TerminalInputKind.MouseDown, 2, 0);
+        await Mouse(TerminalInputKind.MouseMove, 1, 1);
+        var buffer = Draw();
+        var selection = Theme.Default.Selection;
+        Assert.Equal([selection, selection, null, selection, null], new[] { (2, 0), (8, 0), (9, 0), (1, 1), (2, 1) }.Select(c => buffer[c.Item1, c.Item2].Style.Background));
+
+        var copied = await Output(() => Mouse(TerminalInputKind.MouseUp, 1, 2));
+        Assert.Equal($"\e]52;c;{Convert.ToBase64String(Encoding.UTF8.GetBytes("ne 2\nline 3\nli"))}\a", copied);
+
+        Assert.Empty(await Output(async () => { await Mouse(TerminalInputKind.MouseDown, 0, 0); await Mouse(TerminalInputKind.MouseUp, 0, 0); }));
+        Assert.Null(Draw()[2, 0].Style.Background);
     }
 
     private sealed class KeyProbe : Visual

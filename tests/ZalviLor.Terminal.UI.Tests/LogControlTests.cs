@@ -103,4 +103,26 @@ public class LogControlTests
         log.AppendMarkupLine("line 11");
         Assert.Equal(["line 9", "line 10", "line 11"], Draw(log, 10, 3).Select(r => r[..7].TrimEnd()));
     }
+
+    [Fact]
+    public void Search_text_highlights_its_matches_honouring_case_whole_word_and_regex()
+    {
+        var log = new LogControl().SearchText("ab");
+        log.AppendMarkupLine("ab Ab abc a.b");
+        string Matches()
+        {
+            Draw(log, 20, 1, out var buffer);
+            return string.Concat(Enumerable.Range(0, 13).Select(x => buffer[x, 0].Style.TextStyle.HasFlag(TextStyle.Inverse) ? '^' : ' ')).TrimEnd();
+        }
+
+        Assert.Equal("^^ ^^ ^^", Matches());
+        log.SearchCaseSensitive(true);
+        Assert.Equal("^^    ^^", Matches());
+        log.SearchWholeWord(true);
+        Assert.Equal("^^", Matches());
+        log.SearchCaseSensitive(false).SearchWholeWord(false).SearchText(@"b\s");
+        Assert.Equal("", Matches());
+        log.SearchRegex(true);
+        Assert.Equal(" ^^ ^^", Matches());
+    }
 }

@@ -1,3 +1,5 @@
+using System.Text;
+using System.Text.RegularExpressions;
 using ZalviLor.Terminal.UI.Geometry;
 using ZalviLor.Terminal.UI.Input;
 using ZalviLor.Terminal.UI.Layout;
@@ -11,6 +13,7 @@ namespace ZalviLor.Terminal.UI.Controls;
 /// <summary>
 /// A scrolling log of markup lines (see <see cref="MarkupParser"/>). Only the rows in view are drawn, with a
 /// scroll bar column when the rows overflow; Up/Down, PageUp/PageDown, Home/End and the mouse wheel scroll.
+/// A non-empty <see cref="SearchText"/> shows its matches in inverse.
 /// </summary>
 /// <remarks>
 /// <see cref="AppendMarkupLine"/> and <see cref="Clear"/> may be called from any thread: the entries sit behind
@@ -31,6 +34,9 @@ public sealed partial class LogControl : Visual
     private int _offset;
     private int _viewport;
     private bool _pinned = true;
+    private int _barWidth;
+    private SearchQuery _search;
+    private Regex? _matcher;
 
     /// <summary>Creates an empty log that keeps every line and does not wrap.</summary>
     public LogControl()
@@ -46,9 +52,15 @@ public sealed partial class LogControl : Visual
     [Bindable]
     public partial bool FollowTail { get; set; }
 
-    /// <summary>Gets or sets whether the text may be selected (selection is not implemented; kept for the API).</summary>
+    /// <summary>Gets or sets whether the mouse can select the text and copy it to the terminal's clipboard.</summary>
     [Bindable]
     public partial bool IsSelectable { get; set; }
+
+    /// <inheritdoc />
+    private protected override bool CanSelectText => IsSelectable;
+
+    /// <inheritdoc />
+    private protected override int SelectableWidth => Bounds.Width - _barWidth;
 
     /// <summary>Gets or sets whether long lines wrap at the width instead of being cut.</summary>
     [Bindable]
@@ -58,19 +70,19 @@ public sealed partial class LogControl : Visual
     [Bindable]
     public partial int MaxCapacity { get; set; }
 
-    /// <summary>Gets or sets the text to search for (search is not implemented; kept for the API).</summary>
+    /// <summary>Gets or sets the text to search for; its matches in the lines are highlighted, none when empty.</summary>
     [Bindable]
     public partial string SearchText { get; set; }
 
-    /// <summary>Gets or sets whether the search is case-sensitive (kept for the API).</summary>
+    /// <summary>Gets or sets whether the search is case-sensitive.</summary>
     [Bindable]
     public partial bool SearchCaseSensitive { get; set; }
 
-    /// <summary>Gets or sets whether <see cref="SearchText"/> is a regular expression (kept for the API).</summary>
+    /// <summary>Gets or sets whether <see cref="SearchText"/> is a regular expression.</summary>
     [Bindable]
     public partial bool SearchRegex { get; set; }
 
-    /// <summary>Gets or sets whether the search matches whole words only (kept for the API).</summary>
+    /// <summary>Gets or sets whether the search matches whole words only.</summary>
     [Bindable]
     public partial bool SearchWholeWord { get; set; }
 
@@ -123,9 +135,11 @@ public sealed partial class LogControl : Visual
     {
         var wrap = WrapText;
         var thickness = Math.Max(0, GetStyle<ScrollBarStyle>().Thickness);
+        var search = new SearchQuery(SearchText, SearchCaseSensitive, SearchWholeWord, SearchRegex);
         int width, rows;
         lock (_gate)
         {
+            UpdateSearch(search);
             width = LayoutConstants.IsInfinite(constraints.MaxWidth) ? _extentWidth + thickness : constraints.MaxWidth;
             // A layout already made for the width less the scroll bar is kept, so measuring does not undo it.
             if (!_layoutValid || _layoutWrap != wrap || (_layoutWidth != width && _layoutWidth != width - thickness))
@@ -160,9 +174,11 @@ public sealed partial class LogControl : Visual
         var theme = GetTheme();
         var textStyle = GetStyle<TextBlockStyle>().Resolve(theme);
         var barStyle = GetStyle<ScrollBarStyle>();
+        var search = new SearchQuery(SearchText, SearchCaseSensitive, SearchWholeWord, SearchRegex);
         lock (_gate)
         {
-            var bar = LayOutWithBar(bounds.Width, bounds.Height, wrap, Math.Max(0, barStyle.Thickness));
+            UpdateSearch(search);
+            var bar = _barWidth = LayOutWithBar(bounds.Width, bounds.Height, wrap, Math.Max(0, barStyle.Thickness));
             var offset = ClampOffset(bounds.Height, follow);
             var (index, row) = Locate(offset);
             for (var y = bounds.Y; y < bounds.Bottom && index < _entries.Count; y++)
@@ -306,7 +322,68 @@ public sealed partial class LogControl : Visual
     }
 
     private List<TextGlyph[]> LayOut(Entry entry)
-        => _layoutWrap ? TextLayout.Fit(entry.Lines, _layoutWidth, wrap: true, ellipsis: false) : entry.Lines;
+    {
+        var lines = _matcher is null ? entry.Lines : entry.Lines.ConvertAll(Highlight);
+        return _layoutWrap ? TextLayout.Fit(lines, _layoutWidth, wrap: true, ellipsis: false) : lines;
+    }
+
+    /// <summary>Takes new search criteria: the entries are laid out again with the new matches.</summary>
+    private void UpdateSearch(SearchQuery search)
+    {
+        if (search == _search)
+        {
+            return;
+        }
+
+        _search = search;
+        _layoutValid = false;
+        _matcher = null;
+        if (string.IsNullOrEmpty(search.Text))
+        {
+            return;
+        }
+
+        var pattern = search.UseRegex ? search.Text : Regex.Escape(search.Text);
+        try
+        {
+            _matcher = new Regex(
+                search.WholeWord ? $@"\b(?:{pattern})\b" : pattern,
+                search.CaseSensitive ? RegexOptions.CultureInvariant : RegexOptions.CultureInvariant | RegexOptions.IgnoreCase);
+        }
+        catch (ArgumentException)
+        {
+            // A pattern that does not parse (say, while it is being typed) matches nothing.
+        }
+    }
+
+    /// <summary>Returns <paramref name="line"/> with the glyphs of each search match drawn in inverse.</summary>
+    private TextGlyph[] Highlight(TextGlyph[] line)
+    {
+        var text = new StringBuilder();
+        var glyphAt = new List<int>();
+        for (var i = 0; i < line.Length; i++)
+        {
+            text.Append(line[i].Rune.ToString());
+            glyphAt.AddRange(Enumerable.Repeat(i, line[i].Rune.Utf16SequenceLength));
+        }
+
+        var matches = _matcher!.Matches(text.ToString());
+        if (matches.Count == 0)
+        {
+            return line;
+        }
+
+        var result = line.ToArray();
+        foreach (Match match in matches)
+        {
+            for (var i = match.Index; i < match.Index + match.Length; i++)
+            {
+                result[glyphAt[i]] = line[glyphAt[i]] with { Style = line[glyphAt[i]].Style | TextStyle.Inverse };
+            }
+        }
+
+        return result;
+    }
 
     /// <summary>Brings the first shown row into range, on the tail while it is followed.</summary>
     private int ClampOffset(int height, bool follow)

@@ -41,9 +41,12 @@ public sealed partial class TextBlock : Visual
     [Bindable]
     public partial string? Text { get; set; }
 
-    /// <summary>Gets or sets whether the text may be selected (selection is not implemented; kept for the API).</summary>
+    /// <summary>Gets or sets whether the mouse can select the text and copy it to the terminal's clipboard.</summary>
     [Bindable]
     public partial bool IsSelectable { get; set; }
+
+    /// <inheritdoc />
+    private protected override bool CanSelectText => IsSelectable;
 
     /// <summary>Gets or sets whether long lines wrap (default) instead of being cut.</summary>
     [Bindable]

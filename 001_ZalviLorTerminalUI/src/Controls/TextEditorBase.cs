@@ -54,10 +54,13 @@ public abstract partial class TextEditorBase : Visual
     public partial bool EnableUndo { get; set; }
 
     /// <summary>
-    /// Gets or sets whether the text can be selected.
+    /// Gets or sets whether the mouse can select the text and copy it to the terminal's clipboard.
     /// </summary>
     [Bindable]
     public partial bool IsSelectable { get; set; }
+
+    /// <inheritdoc />
+    private protected override bool CanSelectText => IsSelectable;
 
     /// <summary>
     /// Gets or sets how many edits Ctrl+Z can undo.

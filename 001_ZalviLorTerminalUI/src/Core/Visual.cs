@@ -199,7 +199,8 @@ public abstract partial class Visual : DispatcherObject
     }
 
     /// <summary>
-    /// Renders the visual, then its children, into <paramref name="buffer"/>, clipped to <see cref="Bounds"/>.
+    /// Renders the visual, then its children, then its text selection into <paramref name="buffer"/>, clipped to
+    /// <see cref="Bounds"/>.
     /// </summary>
     public void Render(CellBuffer buffer)
     {
@@ -219,6 +220,11 @@ public abstract partial class Visual : DispatcherObject
                 for (var i = 0; i < ChildrenCount; i++)
                 {
                     GetChild(i).Render(buffer);
+                }
+
+                if (CanSelectText)
+                {
+                    DrawSelection(buffer);
                 }
             });
         }
@@ -381,14 +387,26 @@ public abstract partial class Visual : DispatcherObject
     /// <summary>Passes a key press to <see cref="OnKeyDown"/>; used by the host.</summary>
     internal void ProcessKeyDown(KeyEventArgs e) => OnKeyDown(e);
 
-    /// <summary>Passes a pointer press to <see cref="OnPointerPressed"/>; used by the host.</summary>
-    internal void ProcessPointerPressed(PointerEventArgs e) => OnPointerPressed(e);
+    /// <summary>Passes a pointer press to <see cref="OnPointerPressed"/>, then to the text selection; used by the host.</summary>
+    internal void ProcessPointerPressed(PointerEventArgs e)
+    {
+        OnPointerPressed(e);
+        PressSelection(e);
+    }
 
-    /// <summary>Passes a pointer move to <see cref="OnPointerMoved"/>; used by the host.</summary>
-    internal void ProcessPointerMoved(PointerEventArgs e) => OnPointerMoved(e);
+    /// <summary>Passes a pointer move to <see cref="OnPointerMoved"/>, then to the text selection; used by the host.</summary>
+    internal void ProcessPointerMoved(PointerEventArgs e)
+    {
+        OnPointerMoved(e);
+        MoveSelection(e);
+    }
 
-    /// <summary>Passes a pointer release to <see cref="OnPointerReleased"/>; used by the host.</summary>
-    internal void ProcessPointerReleased(PointerEventArgs e) => OnPointerReleased(e);
+    /// <summary>Passes a pointer release to <see cref="OnPointerReleased"/>, then to the text selection; used by the host.</summary>
+    internal void ProcessPointerReleased(PointerEventArgs e)
+    {
+        OnPointerReleased(e);
+        ReleaseSelection(e);
+    }
 
     /// <summary>Passes a wheel step to <see cref="OnPointerWheel"/>; used by the host.</summary>
     internal void ProcessPointerWheel(PointerEventArgs e) => OnPointerWheel(e);

@@ -2,7 +2,7 @@ namespace ZalviLor.Terminal.UI;
 
 /// <summary>
 /// A fullscreen application: shows a root visual on the alternate screen, redraws it when it changes or the
-/// terminal is resized, routes keys (and mouse input when <see cref="EnableMouse"/> is set) and runs until
+/// terminal is resized, routes keys (and mouse input unless <see cref="EnableMouse"/> is turned off) and runs until
 /// <see cref="Stop"/> is called or a Ctrl+C reaches no command. The terminal is restored on every exit path.
 /// </summary>
 public sealed class TerminalApp
@@ -20,8 +20,8 @@ public sealed class TerminalApp
         _root = root;
     }
 
-    /// <summary>Gets or sets a value indicating whether mouse input is reported and routed to visuals.</summary>
-    public bool EnableMouse { get; init; }
+    /// <summary>Gets or sets a value indicating whether mouse input is reported and routed to visuals (on by default).</summary>
+    public bool EnableMouse { get; init; } = true;
 
     /// <summary>
     /// Runs the application until it is stopped.

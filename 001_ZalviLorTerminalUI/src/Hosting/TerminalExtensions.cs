@@ -30,7 +30,7 @@ public static class TerminalExtensions
     {
         ArgumentNullException.ThrowIfNull(visual);
         ArgumentNullException.ThrowIfNull(loop);
-        var host = new TerminalHost(visual, fullScreen: false, enableMouse: options?.EnableMouse ?? false);
+        var host = new TerminalHost(visual, fullScreen: false, enableMouse: options?.EnableMouse ?? true);
         return host.RunAsync(() => loop() == TerminalLoopResult.Stop, cancellationToken);
     }
 }

@@ -7,9 +7,9 @@ public sealed class TerminalLiveOptions
 {
     /// <summary>
     /// Gets or sets a value indicating whether mouse reporting is on while the region runs; an inline region reads
-    /// and drops the reports (it routes no pointer events), so the terminal does not act on them either.
+    /// and drops the reports (it routes no pointer events), so the terminal does not act on them either. On by default.
     /// </summary>
-    public bool EnableMouse { get; set; }
+    public bool EnableMouse { get; set; } = true;
 }
 
 /// <summary>
