@@ -160,11 +160,11 @@ public sealed partial class InlineApp
             accepted_text = e.Text;
             should_stop = true;
         });
-        // Cancel only sets the flag without stopping the loop, so the frame keeps running until
-        // another command stops it.
+        // Cancel stops the frame without setting cancelled, so text accepted in the same batch of
+        // keys is still returned.
         editor.Canceled((_, _) =>
         {
-            cancelled = true;
+            should_stop = true;
         });
 
         // Two presses under 2 seconds apart exit the app; a single press only stops the prompt.
@@ -380,15 +380,22 @@ public sealed partial class InlineApp
     }
 
     /// <summary>
-    /// Shows one spinner frame for about 500 ms. The timeout cancellation is swallowed; a
-    /// cancellation of the outer token still propagates.
+    /// Shows one spinner frame for about 500 ms; Esc in it cancels the turn. The timeout
+    /// cancellation is swallowed; a cancellation of the outer token still propagates.
     /// </summary>
-    private static async Task ShowSpinnerAsync(double elapsed_seconds, CancellationToken ct)
+    private async Task ShowSpinnerAsync(double elapsed_seconds, CancellationToken ct)
     {
         var frame = new HStack(
             new Spinner().Tone(ControlTone.Accent),
             new Markup($"[#64748b]Thinking… ({elapsed_seconds:F1}s)[/]"))
             .Spacing(1);
+        frame.AddCommand(new Command
+        {
+            Id = "Turn.Cancel",
+            LabelMarkup = "Esc",
+            Gesture = new KeyGesture(TerminalKey.Escape),
+            Execute = _ => _agent_cts.Cancel(),
+        });
 
         var options = new TerminalLiveOptions { EnableMouse = false };
 

@@ -87,6 +87,12 @@ public sealed class TuiApp
             _popup.Dismiss();
             Submit(e.Text);
         });
+        // Esc on the empty editor cancels a running turn as Ctrl+C does; it never exits.
+        editor.Canceled((_, _) =>
+        {
+            if (!_agent_task.IsCompleted)
+                HandleCtrlC();
+        });
 
         var status = new Markup(() =>
         {
@@ -256,13 +262,16 @@ public sealed class TuiApp
     }
 
     /// <summary>
-    /// A running turn is cancelled; otherwise two presses under 2 seconds apart exit.
+    /// A running turn is cancelled and its permission overlay or question dropped; otherwise two
+    /// presses under 2 seconds apart exit.
     /// </summary>
     private void HandleCtrlC()
     {
         if (!_agent_task.IsCompleted)
         {
             _agent_cts.Cancel();
+            _overlay.Deny();
+            _question_tcs = null;
             return;
         }
 

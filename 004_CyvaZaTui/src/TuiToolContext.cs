@@ -76,7 +76,7 @@ public sealed class TuiToolContext : IToolContext
         // Show granular options.
         var display = FormatToolDisplay(tool, input);
         var choices = GeneratePatterns(tool, input);
-        var choice = await OnPermissionRequest(tool.Name, display, choices);
+        var choice = await OnPermissionRequest(tool.Name, display, choices).WaitAsync(cancellation_token);
 
         return choice.Action switch
         {
@@ -90,7 +90,7 @@ public sealed class TuiToolContext : IToolContext
     public async Task<string?> AskUserAsync(string question, CancellationToken cancellation_token)
     {
         if (OnAskUser is not null)
-            return await OnAskUser(question);
+            return await OnAskUser(question).WaitAsync(cancellation_token);
         // Without a handler the reply is an empty string, not null.
         return "";
     }

@@ -200,4 +200,105 @@ public class TuiTests
             "● Tool results:", "│ Read: 1    hello", "│ AskUserQuestion: User responded: blue"], rows.Where(r => r != "●"));
         Assert.True(saved);
     }
+
+    [Fact]
+    public async Task Inline_ctrl_c_at_the_permission_prompt_or_a_question_cancels_the_turn_and_the_prompt_comes_back()
+    {
+        using var rig = new TuiRig(PermissionMode.Default);
+        var app = new InlineApp(rig.Loop, rig.Context, "local/any", "s1", PermissionMode.Default);
+        var saves = 0;
+        app.OnSessionSave += () => { saves++; return Task.CompletedTask; };
+        var run = app.RunAsync(rig.Stop.Token);
+
+        TuiRig.Type("call Write {\"file_path\":\"x.txt\",\"content\":\"x\"}\r");
+        await TuiRig.Until(() => TuiRig.Field(app, "_permission_tcs") is not null && TuiRig.Field(app, "_pending_permission") is null);
+        TuiRig.Type("\u0003");
+        await TuiRig.Until(() => saves == 1);
+        TuiRig.Type("call AskUserQuestion {\"question\":\"Color?\"}\r");
+        await TuiRig.Until(() => TuiRig.Field(app, "_question_tcs") is not null && TuiRig.Field(app, "_pending_question") is null);
+        TuiRig.Type("\u0003");
+        await TuiRig.Until(() => saves == 2);
+        TuiRig.Type("hi\r");
+        await TuiRig.Until(() => saves == 3);
+
+        Assert.False(File.Exists(rig.Dir.File("x.txt")));
+        Assert.Equal("You said (1 word): hi", rig.Loop.Messages[^1].Text);
+        rig.Stop.Cancel();
+        await run.WaitAsync(TimeSpan.FromSeconds(10));
+    }
+
+    [Fact]
+    public async Task Fullscreen_ctrl_c_at_the_permission_overlay_or_a_question_cancels_the_turn_and_frees_the_editor()
+    {
+        using var rig = new TuiRig(PermissionMode.Default);
+        var app = new TuiApp(rig.Loop, rig.Context, "local/any", "s1", PermissionMode.Default);
+        var saves = 0;
+        app.OnSessionSave += () => { saves++; return Task.CompletedTask; };
+        var overlay = (CyvaZa.Tui.Views.PermissionOverlay)TuiRig.Field(app, "_overlay")!;
+        var run = app.RunAsync(rig.Stop.Token);
+
+        TuiRig.Type("call Write {\"file_path\":\"x.txt\",\"content\":\"x\"}\r");
+        await TuiRig.Until(() => overlay.IsActive);
+        TuiRig.Type("\u0003");
+        await TuiRig.Until(() => saves == 1);
+        Assert.False(overlay.IsActive);
+        TuiRig.Type("call AskUserQuestion {\"question\":\"Color?\"}\r");
+        await TuiRig.Until(() => TuiRig.Field(app, "_question_tcs") is not null);
+        TuiRig.Type("\u0003");
+        await TuiRig.Until(() => saves == 2);
+        TuiRig.Type("hi\r");
+        await TuiRig.Until(() => saves == 3);
+
+        Assert.False(File.Exists(rig.Dir.File("x.txt")));
+        Assert.Equal("You said (1 word): hi", rig.Loop.Messages[^1].Text);
+        rig.Stop.Cancel();
+        await run.WaitAsync(TimeSpan.FromSeconds(10));
+    }
+
+    [Fact]
+    public async Task Esc_cancels_a_running_turn_inline_and_fullscreen()
+    {
+        using var rig = new TuiRig(PermissionMode.Auto);
+        var (started, saves) = (0, 0);
+        rig.Loop.OnToolCallStart += (_, _) => started++;
+        async Task SleepThenEsc(int turn)
+        {
+            TuiRig.Type("call Bash {\"command\":\"sleep 60\"}\r");
+            await TuiRig.Until(() => started == turn);
+            TuiRig.Type("\e");
+            await TuiRig.Until(() => saves == turn);
+            Assert.Equal(ChatRole.Assistant, rig.Loop.Messages[^1].Role); // no tool results
+        }
+
+        var inline = new InlineApp(rig.Loop, rig.Context, "local/any", "s1", PermissionMode.Auto);
+        inline.OnSessionSave += () => { saves++; return Task.CompletedTask; };
+        using var stop_inline = new CancellationTokenSource();
+        var run = inline.RunAsync(stop_inline.Token);
+        await SleepThenEsc(1);
+        stop_inline.Cancel();
+        await run.WaitAsync(TimeSpan.FromSeconds(10));
+
+        var fullscreen = new TuiApp(rig.Loop, rig.Context, "local/any", "s1", PermissionMode.Auto);
+        fullscreen.OnSessionSave += () => { saves++; return Task.CompletedTask; };
+        run = fullscreen.RunAsync(rig.Stop.Token);
+        await SleepThenEsc(2);
+        rig.Stop.Cancel();
+        await run.WaitAsync(TimeSpan.FromSeconds(10));
+    }
+
+    [Fact]
+    public async Task Inline_prompt_typed_after_esc_on_the_empty_editor_is_sent()
+    {
+        using var rig = new TuiRig(PermissionMode.Default);
+        var app = new InlineApp(rig.Loop, rig.Context, "local/any", "s1", PermissionMode.Default);
+        var run = app.RunAsync(rig.Stop.Token);
+
+        TuiRig.Type("\e");
+        TuiRig.Type("hello there\r");
+        await TuiRig.Until(() => rig.Loop.Messages.Count == 3);
+
+        Assert.Equal("You said (2 words): hello there", rig.Loop.Messages[^1].Text);
+        rig.Stop.Cancel();
+        await run.WaitAsync(TimeSpan.FromSeconds(10));
+    }
 }
