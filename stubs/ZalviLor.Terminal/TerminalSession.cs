@@ -19,7 +19,9 @@ public sealed class TerminalSession : IDisposable
     private static bool _hooked;
     private static PosixSignalRegistration? _sigterm;
 
-    private readonly Channel<TerminalInputEvent> _input = Channel.CreateUnbounded<TerminalInputEvent>();
+    // One queue for the process, like the terminal's own input buffer: keys a closing session read but did not
+    // hand on go to the next session instead of being lost.
+    private static readonly Channel<TerminalInputEvent> InputQueue = Channel.CreateUnbounded<TerminalInputEvent>();
     private readonly byte[]? _savedTermios;
     private readonly string _leaveSequence;
     private readonly Thread? _reader;
@@ -67,7 +69,7 @@ public sealed class TerminalSession : IDisposable
     public static ChannelReader<TerminalInputEvent>? InputSource { get; set; }
 
     /// <summary>Decoded input events, in arrival order.</summary>
-    public ChannelReader<TerminalInputEvent> Input => InputSource ?? _input.Reader;
+    public ChannelReader<TerminalInputEvent> Input => InputSource ?? InputQueue.Reader;
 
     /// <summary>Opens a session; only one may be open at a time (the previous one is closed first).</summary>
     public static TerminalSession Open(bool enableMouse, bool alternateScreen)
@@ -104,7 +106,6 @@ public sealed class TerminalSession : IDisposable
         TerminalOutput.Write(_leaveSequence);
         if (_savedTermios is not null)
             Native.tcsetattr(0, 0, _savedTermios);
-        _input.Writer.TryComplete();
         lock (Gate)
         {
             if (_active == this)
@@ -143,9 +144,14 @@ public sealed class TerminalSession : IDisposable
             }
 
             foreach (var e in events)
-                _input.Writer.TryWrite(e);
+                InputQueue.Writer.TryWrite(e);
             events.Clear();
         }
+
+        // A key read as the session closes (a lone ESC still held back, too) is queued for the next session.
+        decoder.Flush(events);
+        foreach (var e in events)
+            InputQueue.Writer.TryWrite(e);
     }
 
     private static class Native
