@@ -319,57 +319,46 @@ public class TuiTests
     }
 
     [Fact]
-    public async Task Inline_ctrl_c_at_the_permission_prompt_or_a_question_cancels_the_turn_and_the_prompt_comes_back()
+    public async Task Ctrl_c_at_the_permission_prompt_or_a_question_cancels_the_turn_and_the_prompt_comes_back_inline_and_fullscreen()
     {
         using var rig = new TuiRig(PermissionMode.Default);
-        var app = new InlineApp(rig.Loop, rig.Context, "local/any", "s1", PermissionMode.Default);
         var saves = 0;
-        app.OnSessionSave += () => { saves++; return Task.CompletedTask; };
-        var run = app.RunAsync(rig.Stop.Token);
+        async Task CancelBoth(Task run, Func<bool> permission_shown, Func<bool> question_shown, CancellationTokenSource stop)
+        {
+            var first = saves;
+            TuiRig.Type("call Write {\"file_path\":\"x.txt\",\"content\":\"x\"}\r");
+            await TuiRig.Until(permission_shown);
+            TuiRig.Type("\u0003");
+            await TuiRig.Until(() => saves == first + 1);
+            TuiRig.Type("call AskUserQuestion {\"question\":\"Color?\"}\r");
+            await TuiRig.Until(question_shown);
+            TuiRig.Type("\u0003");
+            await TuiRig.Until(() => saves == first + 2);
+            TuiRig.Type("hi\r");
+            await TuiRig.Until(() => saves == first + 3);
 
-        TuiRig.Type("call Write {\"file_path\":\"x.txt\",\"content\":\"x\"}\r");
-        await TuiRig.Until(() => TuiRig.Field(app, "_permission_tcs") is not null && TuiRig.Field(app, "_pending_permission") is null);
-        TuiRig.Type("\u0003");
-        await TuiRig.Until(() => saves == 1);
-        TuiRig.Type("call AskUserQuestion {\"question\":\"Color?\"}\r");
-        await TuiRig.Until(() => TuiRig.Field(app, "_question_tcs") is not null && TuiRig.Field(app, "_pending_question") is null);
-        TuiRig.Type("\u0003");
-        await TuiRig.Until(() => saves == 2);
-        TuiRig.Type("hi\r");
-        await TuiRig.Until(() => saves == 3);
+            Assert.False(File.Exists(rig.Dir.File("x.txt")));
+            Assert.Equal("You said (1 word): hi", rig.Loop.Messages[^1].Text);
+            stop.Cancel();
+            await run.WaitAsync(TimeSpan.FromSeconds(10));
+        }
 
-        Assert.False(File.Exists(rig.Dir.File("x.txt")));
-        Assert.Equal("You said (1 word): hi", rig.Loop.Messages[^1].Text);
-        rig.Stop.Cancel();
-        await run.WaitAsync(TimeSpan.FromSeconds(10));
-    }
+        var inline = new InlineApp(rig.Loop, rig.Context, "local/any", "s1", PermissionMode.Default);
+        inline.OnSessionSave += () => { saves++; return Task.CompletedTask; };
+        using var stop_inline = new CancellationTokenSource();
+        await CancelBoth(inline.RunAsync(stop_inline.Token),
+            () => TuiRig.Field(inline, "_permission_tcs") is not null && TuiRig.Field(inline, "_pending_permission") is null,
+            () => TuiRig.Field(inline, "_question_tcs") is not null && TuiRig.Field(inline, "_pending_question") is null,
+            stop_inline);
 
-    [Fact]
-    public async Task Fullscreen_ctrl_c_at_the_permission_overlay_or_a_question_cancels_the_turn_and_frees_the_editor()
-    {
-        using var rig = new TuiRig(PermissionMode.Default);
-        var app = new TuiApp(rig.Loop, rig.Context, "local/any", "s1", PermissionMode.Default);
-        var saves = 0;
-        app.OnSessionSave += () => { saves++; return Task.CompletedTask; };
-        var overlay = (CyvaZa.Tui.Views.PermissionOverlay)TuiRig.Field(app, "_overlay")!;
-        var run = app.RunAsync(rig.Stop.Token);
-
-        TuiRig.Type("call Write {\"file_path\":\"x.txt\",\"content\":\"x\"}\r");
-        await TuiRig.Until(() => overlay.IsActive);
-        TuiRig.Type("\u0003");
-        await TuiRig.Until(() => saves == 1);
+        var fullscreen = new TuiApp(rig.Loop, rig.Context, "local/any", "s1", PermissionMode.Default);
+        fullscreen.OnSessionSave += () => { saves++; return Task.CompletedTask; };
+        var overlay = (CyvaZa.Tui.Views.PermissionOverlay)TuiRig.Field(fullscreen, "_overlay")!;
+        await CancelBoth(fullscreen.RunAsync(rig.Stop.Token),
+            () => overlay.IsActive,
+            () => TuiRig.Field(fullscreen, "_question_tcs") is not null,
+            rig.Stop);
         Assert.False(overlay.IsActive);
-        TuiRig.Type("call AskUserQuestion {\"question\":\"Color?\"}\r");
-        await TuiRig.Until(() => TuiRig.Field(app, "_question_tcs") is not null);
-        TuiRig.Type("\u0003");
-        await TuiRig.Until(() => saves == 2);
-        TuiRig.Type("hi\r");
-        await TuiRig.Until(() => saves == 3);
-
-        Assert.False(File.Exists(rig.Dir.File("x.txt")));
-        Assert.Equal("You said (1 word): hi", rig.Loop.Messages[^1].Text);
-        rig.Stop.Cancel();
-        await run.WaitAsync(TimeSpan.FromSeconds(10));
     }
 
     [Fact]
