@@ -9,6 +9,7 @@ using ZalviLor.Terminal.UI;
 using ZalviLor.Terminal.UI.Commands;
 using ZalviLor.Terminal.UI.Controls;
 using ZalviLor.Terminal.UI.Input;
+using ZalviLor.Terminal.UI.Layout;
 
 namespace CyvaZa.Tui;
 
@@ -102,7 +103,7 @@ public sealed class TuiApp
             return $"{busy}[bold {mode_color}]{InlineOutputWriter.EscapeMarkup(InlineApp.FormatMode(_current_mode))}[/] [#64748b]·[/] [#64748b]{InlineOutputWriter.EscapeMarkup(_model)}[/] [#64748b]·[/] {InlineApp.FormatCost(_cost_tracker)}  [#64748b]⇧Tab mode  ^C^C exit  ^O expand  / commands  ! shell[/]";
         });
 
-        var root = new DockLayout(new ZStack(_chat.Log, _overlay.Visual))
+        var root = new DockLayout(new ZStack(_chat.Log, _overlay.Visual) { VerticalAlignment = Align.Stretch })
             .Bottom(new VStack(_popup.Visual, new Rule(), status, editor));
 
         root.AddCommand(new Command

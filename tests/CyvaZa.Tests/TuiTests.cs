@@ -407,4 +407,40 @@ public class TuiTests
         rig.Stop.Cancel();
         await run.WaitAsync(TimeSpan.FromSeconds(10));
     }
+
+    [Fact]
+    public async Task Fullscreen_keys_typed_after_a_click_or_a_drag_in_the_transcript_reach_the_prompt_editor()
+    {
+        using var rig = new TuiRig(PermissionMode.Default);
+        var app = new TuiApp(rig.Loop, rig.Context, "local/any", "s1", PermissionMode.Default);
+        var run = app.RunAsync(rig.Stop.Token);
+
+        TuiRig.Type("hello\r");
+        await TuiRig.Until(() => rig.Loop.Messages.Count == 3);
+        TuiRig.Type("\e[<0;5;3M\e[<0;5;3m" + "after click\r");
+        await TuiRig.Until(() => rig.Loop.Messages.Count == 5);
+        TuiRig.Type("\e[<0;5;2M\e[<32;9;3M\e[<0;9;3m" + "after drag\r");
+        await TuiRig.Until(() => rig.Loop.Messages.Count == 7);
+
+        Assert.Equal(["hello", "after click", "after drag"], rig.Loop.Messages.Where(m => m.Role == ChatRole.User).Select(m => m.Text));
+        rig.Stop.Cancel();
+        await run.WaitAsync(TimeSpan.FromSeconds(10));
+    }
+
+    [Fact]
+    public async Task Fullscreen_permission_overlay_is_centred_above_the_rule_while_the_transcript_is_short()
+    {
+        using var rig = new TuiRig(PermissionMode.Default);
+        var app = new TuiApp(rig.Loop, rig.Context, "local/any", "s1", PermissionMode.Default);
+        var box = ((ZalviLor.Terminal.UI.Controls.Center)((CyvaZa.Tui.Views.PermissionOverlay)TuiRig.Field(app, "_overlay")!).Visual).Content!;
+        var run = app.RunAsync(rig.Stop.Token);
+
+        TuiRig.Type("call Write {\"file_path\":\"a.txt\",\"content\":\"x\"}\r");
+        await TuiRig.Until(() => box.Bounds.Height > 0);
+
+        var rows_above_rule = TerminalOutput.GetSize().Height - 3; // the rule, the status line and the editor
+        Assert.InRange(box.Bounds.Y * 2 + box.Bounds.Height - rows_above_rule, -2, 2);
+        rig.Stop.Cancel();
+        await run.WaitAsync(TimeSpan.FromSeconds(10));
+    }
 }

@@ -25,6 +25,9 @@ public abstract partial class Visual
     /// <summary>Gets how many columns of <see cref="Bounds"/>, from its left edge, hold text a selection may take.</summary>
     private protected virtual int SelectableWidth => Bounds.Width;
 
+    /// <summary>Gets whether a left-button press on the visual's text is selecting it.</summary>
+    internal bool IsSelecting => _selecting;
+
     private void PressSelection(PointerEventArgs e)
     {
         if (e.Handled || e.Button != TerminalMouseButton.Left || !CanSelectText)

@@ -1,3 +1,4 @@
+using ZalviLor.Terminal.UI.Controls;
 using ZalviLor.Terminal.UI.Input;
 
 namespace ZalviLor.Terminal.UI;
@@ -77,8 +78,9 @@ internal sealed class InputRouter
 
     /// <summary>
     /// Routes a mouse event at a cell of the UI: presses and wheel steps go to the deepest visual under the
-    /// pointer and bubble up until handled (a press also focuses the nearest focusable visual); moves and the
-    /// release go to the visual that took the press, else to the one under the pointer. Disabled visuals get none.
+    /// pointer and bubble up until handled (a press also focuses the nearest focusable visual, unless it starts a
+    /// text selection outside an editor, so keys still go where they went); moves and the release go to the visual
+    /// that took the press, else to the one under the pointer. Disabled visuals get none.
     /// </summary>
     public void RoutePointer(TerminalInputEvent input, int uiX, int uiY)
     {
@@ -87,15 +89,6 @@ internal sealed class InputRouter
         switch (input.Kind)
         {
             case TerminalInputKind.MouseDown:
-                for (var visual = hit; visual is not null; visual = visual.Parent)
-                {
-                    if (visual.Focusable && visual.IsEnabled)
-                    {
-                        SetFocus(visual);
-                        break;
-                    }
-                }
-
                 for (var visual = hit; visual is not null && !args.Handled; visual = visual.Parent)
                 {
                     if (visual.IsEnabled)
@@ -104,6 +97,20 @@ internal sealed class InputRouter
                     }
 
                     _captured = args.Handled ? visual : null;
+                }
+
+                if (_captured is { IsSelecting: true } and not TextEditorBase)
+                {
+                    break;
+                }
+
+                for (var visual = hit; visual is not null; visual = visual.Parent)
+                {
+                    if (visual.Focusable && visual.IsEnabled)
+                    {
+                        SetFocus(visual);
+                        break;
+                    }
                 }
 
                 break;
