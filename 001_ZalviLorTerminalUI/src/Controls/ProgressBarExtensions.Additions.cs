@@ -20,6 +20,7 @@ public static partial class ProgressBarExtensions
     {
         ArgumentNullException.ThrowIfNull(obj);
 
+        obj.ClearComputedProperty(ProgressBar.Accessor.Value);
         obj.BindValue(value);
         return obj;
     }
