@@ -371,9 +371,8 @@ public sealed class AgentLoop
             // writes instead of carrying on with them.
             if (_circuit_breaker.IsOpen)
             {
-                RaiseEvent(() => OnAgentMessage?.Invoke("Circuit breaker open — too many consecutive errors. Stopping."));
-
-                return false;
+                tool_results_message.Contents.Add(new FunctionResultContent(call.CallId, "Skipped: circuit breaker open — too many consecutive errors."));
+                continue;
             }
 
             RaiseEvent(() => OnToolCallStart?.Invoke(call.Name, SummarizeInput(call)));
