@@ -237,7 +237,11 @@ public sealed class CompactionService
                 if (keep_count > 0)
                 {
                     // Removes the oldest kept messages, at most half of them and at least one.
-                    result.RemoveRange(3, Math.Min(excess, keep_count));
+                    int remove_count = Math.Min(excess, keep_count);
+                    // Tool results right after the cut belong to a removed call, so they go too.
+                    while (remove_count < keep_count && result[3 + remove_count].Role == ChatRole.Tool)
+                        remove_count++;
+                    result.RemoveRange(3, remove_count);
                 }
             }
 
@@ -247,7 +251,7 @@ public sealed class CompactionService
 
             return result;
         }
-        catch (Exception ex)
+        catch (Exception ex) when (ex is not OperationCanceledException || !cancellation_token.IsCancellationRequested)
         {
             _logger.LogWarning(ex, "Summarization failed, falling back to truncation");
 
