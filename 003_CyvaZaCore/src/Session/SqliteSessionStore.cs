@@ -24,8 +24,8 @@ public sealed class SqliteSessionStore : ISessionStore, IDisposable
         // Ensure parent directory exists
         var dir = Path.GetDirectoryName(path);
         // Path.GetDirectoryName returns null for a root path and empty for a bare file name; the
-        // null check skips creation in the first case.
-        if (dir is not null && !Directory.Exists(dir))
+        // check skips creation in both cases.
+        if (!string.IsNullOrEmpty(dir) && !Directory.Exists(dir))
             Directory.CreateDirectory(dir);
 
         _connection_string = $"Data Source={path}";
