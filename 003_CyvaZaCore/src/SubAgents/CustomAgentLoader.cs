@@ -106,7 +106,7 @@ public static class CustomAgentLoader
                 AllowedTools: tools.Count > 0 ? tools : ["Read", "Glob", "Grep", "LS"],
                 Model: model);
         }
-        catch (IOException ex)
+        catch (Exception ex) when (ex is IOException or UnauthorizedAccessException)
         {
             // Read and parse failures only warn and skip the file, so one bad file never stops the
             // rest loading.
