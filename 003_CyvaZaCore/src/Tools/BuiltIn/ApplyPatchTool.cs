@@ -117,14 +117,18 @@ public sealed class ApplyPatchTool : ITool
 
                 string full_wd = Path.GetFullPath(working_directory);
                 // Appending the separator keeps a sibling such as "/work2" from matching "/work";
-                // a rejected path leaves the previous file current, so its hunks are not cleared
-                // here.
+                // a rejected path leaves no file current, so its hunks are skipped.
                 if (file_ref.StartsWith(full_wd + Path.DirectorySeparatorChar) || file_ref == full_wd)
                 {
                     current_file = new FilePatch { FilePath = file_ref };
                     patches.Add(current_file);
                     // Lines before the next "@@" must not be added to the previous file's last
                     // hunk.
+                    current_hunk = null;
+                }
+                else
+                {
+                    current_file = null;
                     current_hunk = null;
                 }
 
