@@ -122,8 +122,16 @@ public sealed class ToolCallXmlParser
                 {
                     // Param name tag complete
                     string name = _tag_name.ToString().Trim();
-                    _current_param_name = name;
-                    _param_value.Clear();
+                    if (_current_param_name != null)
+                    {
+                        // An opening tag inside an open param value is kept as literal text.
+                        _param_value.Append($"<{_tag_name}>");
+                    }
+                    else
+                    {
+                        _current_param_name = name;
+                        _param_value.Clear();
+                    }
                     _state = State.InsideParamValue;
                 }
                 else
