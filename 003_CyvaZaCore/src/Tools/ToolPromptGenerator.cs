@@ -69,7 +69,11 @@ public static class ToolPromptGenerator {
             // A property without a type is shown as string.
             var type_name = "string";
             if (prop.Value.TryGetProperty("type", out var type))
-                type_name = type.GetString() ?? "string";
+                type_name = type.ValueKind switch {
+                    JsonValueKind.String => type.GetString() ?? "string",
+                    JsonValueKind.Array => string.Join("|", type.EnumerateArray().Where(t => t.ValueKind == JsonValueKind.String).Select(t => t.GetString())),
+                    _ => "string"
+                };
 
             var is_required = required.Contains(prop.Name);
             var default_str = "";
