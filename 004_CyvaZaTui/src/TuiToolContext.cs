@@ -111,12 +111,37 @@ public sealed class TuiToolContext : IToolContext
         if (IsCompoundBashSpecifier(specifier))
             return false;
 
+        var is_path = IsPathSpecifier(specifier);
         foreach (var pattern in _always_allow_patterns)
         {
-            if (WildcardMatch(specifier, pattern))
+            if (WildcardMatch(specifier, pattern) && (!is_path || IsPathRuleMatch(specifier, pattern)))
                 return true;
         }
         return false;
+    }
+
+    private static bool IsPathSpecifier(string specifier) =>
+        specifier.StartsWith("Read(", StringComparison.Ordinal)
+        || specifier.StartsWith("Write(", StringComparison.Ordinal)
+        || specifier.StartsWith("Edit(", StringComparison.Ordinal);
+
+    private static bool IsPathRuleMatch(string specifier, string pattern)
+    {
+        // A tool-level rule covers every path.
+        if (pattern.EndsWith("(*)", StringComparison.Ordinal))
+            return true;
+        var path = specifier[(specifier.IndexOf('(') + 1)..^1];
+        if (Array.IndexOf(path.Split('/', '\\'), "..") >= 0)
+            return false;
+        if (!pattern.EndsWith("*)", StringComparison.Ordinal))
+            return true;
+        // A rule like "Read(src*)" covers the folder "src", not a sibling such as "srcx".
+        var prefix = pattern[..^2];
+        if (prefix.IndexOfAny(['*', '?']) >= 0 || prefix.EndsWith('/') || prefix.EndsWith('\\'))
+            return true;
+        if (specifier.Length <= prefix.Length)
+            return true;
+        return specifier[prefix.Length] is '/' or '\\' or ')';
     }
 
     /// <summary>
