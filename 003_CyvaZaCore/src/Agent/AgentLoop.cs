@@ -105,8 +105,8 @@ public sealed class AgentLoop
             _options.WorkingDirectory, _options.Model, _options.ToolInvocationMode, _messages.Count);
 
         // Each pass makes one model call. The loop ends on cancellation, on MaxTurns, when a turn
-        // returns false (no tool calls, a stream error, or the breaker opening mid-turn), or when
-        // the breaker is open after a turn.
+        // returns false (no tool calls or a stream error), or when the breaker is open after a
+        // turn.
         while (!cancellation_token.IsCancellationRequested && turn_count < _options.MaxTurns)
         {
             turn_count++;
@@ -206,11 +206,10 @@ public sealed class AgentLoop
 
         foreach (var call in tool_calls)
         {
+            // The results gathered so far go back to the model; the caller reports the open breaker.
             if (_circuit_breaker.IsOpen)
             {
-                RaiseEvent(() => OnAgentMessage?.Invoke("Circuit breaker open — too many consecutive errors. Stopping."));
-
-                return false;
+                break;
             }
 
             // The summary is shown to event listeners only. It is an empty string when the call
@@ -471,6 +470,7 @@ public sealed class AgentLoop
         {
             var type = schema is { ValueKind: JsonValueKind.Object } s && s.TryGetProperty("properties", out var properties)
                 && properties.TryGetProperty(name, out var property) && property.TryGetProperty("type", out var type_el)
+                && type_el.ValueKind == JsonValueKind.String
                 ? type_el.GetString() : null;
             typed[name] = type switch
             {
