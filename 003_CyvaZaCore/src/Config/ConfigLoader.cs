@@ -106,7 +106,7 @@ public static class ConfigLoader
             Console.ResetColor();
             return current;
         }
-        catch (IOException exception)
+        catch (Exception exception) when (exception is IOException or UnauthorizedAccessException)
         {
             Console.ForegroundColor = ConsoleColor.Yellow;
             Console.Error.WriteLine($"Warning: Could not read config file {path}: {exception.Message}");
