@@ -317,6 +317,7 @@ internal static class Emitter
                 "obj.ClearComputedProperty(" + m.FullName + ".Accessor." + p.Name + ");",
                 "obj." + p.Name + " = " + value + ";");
             Method(p.Name, BindingOf(p.Type) + " " + arg,
+                "obj.ClearComputedProperty(" + m.FullName + ".Accessor." + p.Name + ");",
                 "obj.Bind" + p.Name + "(" + arg + ");");
             Method(p.Name, func + " " + arg,
                 "global::System.ArgumentNullException.ThrowIfNull(" + arg + ");",
