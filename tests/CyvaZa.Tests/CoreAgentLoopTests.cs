@@ -103,6 +103,17 @@ public class CoreAgentLoopTests
 
         Assert.Equal(3, client.Requests.Count);
         Assert.Equal(["Circuit breaker open — too many consecutive errors. Stopping."], messages);
+
+        // A breaker that opens mid-turn still hands back the results gathered in that turn.
+        var xml = Core.Loop(new FakeChatClient(FakeChatClient.Text("<tool_call><tool>Read</tool><file_path>a</file_path></tool_call><tool_call><tool>Read</tool><file_path>b</file_path></tool_call>")),
+            Options(dir.Path) with { MaxConsecutiveErrors = 1 });
+        await xml.RunAsync("read", Core.Context(dir.Path), CancellationToken.None);
+        Assert.StartsWith("[Tool Results]", xml.Messages[^1].Text);
+        Dictionary<string, object?> no_path = new() { ["content"] = "x" };
+        var calls = Core.Loop(new FakeChatClient([new FunctionCallContent("c1", "Write", no_path), new FunctionCallContent("c2", "Write", no_path)]),
+            Options(dir.Path, ToolInvocationMode.FunctionCalling) with { MaxConsecutiveErrors = 1 });
+        await calls.RunAsync("write", Core.Context(dir.Path), CancellationToken.None);
+        Assert.Equal(["c1", "c2"], calls.Messages[^1].Contents.OfType<FunctionResultContent>().Select(r => r.CallId));
     }
 
     [Fact]
@@ -135,6 +146,18 @@ public class CoreAgentLoopTests
 
         Assert.Equal("[Context compacted. Earlier conversation was truncated to fit context window.]", result[0].Text);
         Assert.Equal(history[4..], result[1..]);
+
+        // A cancelled summary is no failure, and a cut through the kept tail takes a call's results with it.
+        await Assert.ThrowsAnyAsync<OperationCanceledException>(() => service.CompactAsync(history, 1600, 1000, new CancellationToken(true)));
+        string big = new('m', 400);
+        List<ChatMessage> tail = [
+            new(ChatRole.User, big), new(ChatRole.Assistant, big), new(ChatRole.User, big), new(ChatRole.Assistant, big),
+            new(ChatRole.Assistant, [new FunctionCallContent("c1", "Read")]), new(ChatRole.Tool, [new FunctionResultContent("c1", "x")]),
+            new(ChatRole.User, big), new(ChatRole.Assistant, big), new(ChatRole.User, big), new(ChatRole.Assistant, big), new(ChatRole.User, big),
+        ];
+        var summarised = new CompactionService(new FakeChatClient(), NullLogger<CompactionService>.Instance);
+        var cut = await summarised.CompactAsync([new(ChatRole.System, "SYS"), .. history[..2], .. tail], 1600, 1000, CancellationToken.None);
+        Assert.Equal(tail[6..], cut[3..]);
     }
 
     [Fact]

@@ -125,6 +125,11 @@ public class CoreConfigSessionTests
         Assert.Equal("Edit", call.ToolName);
         Assert.Equal(new Dictionary<string, string> { ["old_string"] = "if (a < b) x[0]", ["new_string"] = "y &amp; </z>" }, call.Parameters);
         Assert.Equal("Sure <b>now</b>:  done", text);
+
+        // An opening tag inside a value is part of the value.
+        parser.Reset();
+        parser.Feed("<tool_call><tool>Write</tool><content><p class=\"x\">hi</p></content></tool_call>");
+        Assert.Equal("<p class=\"x\">hi</p>", Assert.Single(parser.GetCompletedCalls()).Parameters["content"]);
     }
 
     [Fact]

@@ -52,6 +52,7 @@ sealed class FakeChatClient(params AIContent[][] turns) : IChatClient
     public Task<ChatResponse> GetResponseAsync(IEnumerable<ChatMessage> messages, ChatOptions? options = null, CancellationToken cancellationToken = default)
     {
         SummaryPrompts.Add(string.Join("\n", messages.Select(m => m.Text)));
+        cancellationToken.ThrowIfCancellationRequested();
         if (Summary is null) throw new InvalidOperationException("model down");
         return Task.FromResult(new ChatResponse(new ChatMessage(ChatRole.Assistant, Summary)));
     }

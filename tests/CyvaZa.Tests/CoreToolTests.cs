@@ -77,6 +77,9 @@ public class CoreToolTests
         Assert.EndsWith("Result: 2 file(s) patched, 0 failed", applied.Content);
         Assert.Equal("1\n1.5\n2\n3\n4\n6\n", File.ReadAllText(dir.File("a.txt")));
         Assert.Equal("fresh\n", File.ReadAllText(dir.File("new/b.txt")));
+        // A later file that is deleted or outside the folder leaves the earlier file alone.
+        await exec.Run(ctx, "ApplyPatch", new { patch = "--- a/a.txt\n+++ b/a.txt\n@@ -1,1 +1,1 @@\n-1\n+one\n--- a/gone.txt\n+++ /dev/null\n@@ -3,1 +0,0 @@\n-2\n" });
+        Assert.Equal("one\n1.5\n2\n3\n4\n6\n", File.ReadAllText(dir.File("a.txt")));
 
         dir.File("n.ipynb", """{"cells":[{"cell_type":"code","source":["x"]},{"cell_type":"code","source":["old"],"metadata":{}}],"nbformat":4}""");
         var nb = await exec.Run(ctx, "NotebookEdit", new { file_path = "n.ipynb", cell_index = 1, new_source = "# T\nbody", cell_type = "markdown" });

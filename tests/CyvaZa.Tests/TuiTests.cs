@@ -128,6 +128,17 @@ public class TuiTests
 
         rig.Stop.Cancel();
         await run.WaitAsync(TimeSpan.FromSeconds(10));
+
+        // A folder rule covers that folder only: no sibling with the same prefix, no path that climbs out.
+        var read = Core.Core.Registry().GetTool("Read")!.Descriptor;
+        async Task<PermissionVerdict> Read(string path, PermissionAction action)
+        {
+            rig.Context.OnPermissionRequest = (_, _, _) => Task.FromResult(new PermissionChoice(action, "Read(src/app*)"));
+            return (await rig.Context.RequestPermissionAsync(read, Core.Core.Json(new { file_path = path }), CancellationToken.None)).Verdict;
+        }
+        await Read("src/app/a.cs", PermissionAction.AlwaysAllow);
+        Assert.Equal([PermissionVerdict.Allow, PermissionVerdict.Deny, PermissionVerdict.Deny],
+            [await Read("src/app/b.cs", PermissionAction.Deny), await Read("src/apple.cs", PermissionAction.Deny), await Read("src/app/../key.txt", PermissionAction.Deny)]);
     }
 
     [Fact]
