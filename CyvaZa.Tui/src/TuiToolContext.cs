@@ -139,8 +139,6 @@ public sealed class TuiToolContext : IToolContext
         var prefix = pattern[..^2];
         if (prefix.IndexOfAny(['*', '?']) >= 0 || prefix.EndsWith('/') || prefix.EndsWith('\\'))
             return true;
-        if (specifier.Length <= prefix.Length)
-            return true;
         return specifier[prefix.Length] is '/' or '\\' or ')';
     }
 
