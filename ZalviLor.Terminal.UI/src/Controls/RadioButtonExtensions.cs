@@ -21,7 +21,7 @@ public static partial class RadioButtonExtensions
     /// </summary>
     extension(RadioButton obj)
     {
-        public new RadioButton.IBindings Bind => obj;
+        public RadioButton.IBindings Bind => obj;
     }
     /// <summary>
     /// Sets the source or source handler for [RadioButton.GroupBy](ZalviLor.Terminal.UI.Controls.RadioButton.GroupBy).

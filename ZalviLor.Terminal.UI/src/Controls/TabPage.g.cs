@@ -29,6 +29,7 @@ public static partial class TabPageExtensions
     {
         ArgumentNullException.ThrowIfNull(obj);
 
+        obj.ClearComputedProperty(TabPage.Accessor.Content);
         obj.Content = content;
         return obj;
     }
@@ -43,6 +44,7 @@ public static partial class TabPageExtensions
     {
         ArgumentNullException.ThrowIfNull(obj);
 
+        obj.ClearComputedProperty(TabPage.Accessor.Content);
         obj.BindContent(content);
         return obj;
     }
@@ -58,7 +60,8 @@ public static partial class TabPageExtensions
         ArgumentNullException.ThrowIfNull(obj);
         ArgumentNullException.ThrowIfNull(content);
 
-        obj.Content = content();
+        obj.BindContent(default(Binding<Visual>));
+        obj.SetComputedProperty(TabPage.Accessor.Content, static (owner, state) => ((TabPage)owner).Content = ((global::System.Func<Visual>)state!)(), content);
         return obj;
     }
     /// <summary>
@@ -73,6 +76,7 @@ public static partial class TabPageExtensions
     {
         ArgumentNullException.ThrowIfNull(obj);
 
+        obj.ClearComputedProperty(TabPage.Accessor.Data);
         obj.Data = data;
         return obj;
     }
@@ -87,6 +91,7 @@ public static partial class TabPageExtensions
     {
         ArgumentNullException.ThrowIfNull(obj);
 
+        obj.ClearComputedProperty(TabPage.Accessor.Data);
         obj.BindData(data);
         return obj;
     }
@@ -102,7 +107,8 @@ public static partial class TabPageExtensions
         ArgumentNullException.ThrowIfNull(obj);
         ArgumentNullException.ThrowIfNull(data);
 
-        obj.Data = data();
+        obj.BindData(default(Binding<object?>));
+        obj.SetComputedProperty(TabPage.Accessor.Data, static (owner, state) => ((TabPage)owner).Data = ((global::System.Func<object?>)state!)(), data);
         return obj;
     }
     /// <summary>
@@ -117,6 +123,7 @@ public static partial class TabPageExtensions
     {
         ArgumentNullException.ThrowIfNull(obj);
 
+        obj.ClearComputedProperty(TabPage.Accessor.Header);
         obj.Header = header;
         return obj;
     }
@@ -131,6 +138,7 @@ public static partial class TabPageExtensions
     {
         ArgumentNullException.ThrowIfNull(obj);
 
+        obj.ClearComputedProperty(TabPage.Accessor.Header);
         obj.BindHeader(header);
         return obj;
     }
@@ -146,7 +154,8 @@ public static partial class TabPageExtensions
         ArgumentNullException.ThrowIfNull(obj);
         ArgumentNullException.ThrowIfNull(header);
 
-        obj.Header = header();
+        obj.BindHeader(default(Binding<Visual>));
+        obj.SetComputedProperty(TabPage.Accessor.Header, static (owner, state) => ((TabPage)owner).Header = ((global::System.Func<Visual>)state!)(), header);
         return obj;
     }
     /// <summary>
@@ -161,6 +170,7 @@ public static partial class TabPageExtensions
     {
         ArgumentNullException.ThrowIfNull(obj);
 
+        obj.ClearComputedProperty(TabPage.Accessor.IsEnabled);
         obj.IsEnabled = isEnabled;
         return obj;
     }
@@ -175,6 +185,7 @@ public static partial class TabPageExtensions
     {
         ArgumentNullException.ThrowIfNull(obj);
 
+        obj.ClearComputedProperty(TabPage.Accessor.IsEnabled);
         obj.BindIsEnabled(isEnabled);
         return obj;
     }
@@ -190,7 +201,8 @@ public static partial class TabPageExtensions
         ArgumentNullException.ThrowIfNull(obj);
         ArgumentNullException.ThrowIfNull(isEnabled);
 
-        obj.IsEnabled = isEnabled();
+        obj.BindIsEnabled(default(Binding<bool>));
+        obj.SetComputedProperty(TabPage.Accessor.IsEnabled, static (owner, state) => ((TabPage)owner).IsEnabled = ((global::System.Func<bool>)state!)(), isEnabled);
         return obj;
     }
     /// <summary>
@@ -205,6 +217,7 @@ public static partial class TabPageExtensions
     {
         ArgumentNullException.ThrowIfNull(obj);
 
+        obj.ClearComputedProperty(TabPage.Accessor.ShowCloseButton);
         obj.ShowCloseButton = showCloseButton;
         return obj;
     }
@@ -219,6 +232,7 @@ public static partial class TabPageExtensions
     {
         ArgumentNullException.ThrowIfNull(obj);
 
+        obj.ClearComputedProperty(TabPage.Accessor.ShowCloseButton);
         obj.BindShowCloseButton(showCloseButton);
         return obj;
     }
@@ -234,7 +248,8 @@ public static partial class TabPageExtensions
         ArgumentNullException.ThrowIfNull(obj);
         ArgumentNullException.ThrowIfNull(showCloseButton);
 
-        obj.ShowCloseButton = showCloseButton();
+        obj.BindShowCloseButton(default(Binding<bool>));
+        obj.SetComputedProperty(TabPage.Accessor.ShowCloseButton, static (owner, state) => ((TabPage)owner).ShowCloseButton = ((global::System.Func<bool>)state!)(), showCloseButton);
         return obj;
     }
 
